@@ -1,0 +1,41 @@
+using System;
+
+namespace NS_MultiAnalyserCom
+{
+	/// <summary>
+	/// Meas2 of channel 2 is command 0x75, sub-index 0x03.
+	/// </summary>
+	public class Command_ADC_Store_Meas2_Ch2 : MultiAnalyserCommand
+	{
+		private ushort _fValue;
+		public Command_ADC_Store_Meas2_Ch2()
+		{
+			OutBuffer = new byte[8]{0x75,0x03,0,0,0,0,0x55,0x99};
+			CMD_Name = "ADC_Store_Meas2_Ch2";
+			ValueType = "UINT16";
+		}
+		public override void PrepareReadWrite()
+		{
+			// Only byte 6 changes with direction. The payload bytes stay as Value set them.
+			if (ReadCmd){
+				_OutBuffer[6]=0x55;
+			}
+			else{
+				_OutBuffer[6]=0x7A;
+			}
+		}
+
+		public ushort Value
+		{
+			set{
+				_fValue=value;
+				byte[] b= BitConverter.GetBytes(value);
+				OutBuffer[2] = b[0];
+				OutBuffer[3] = b[1];
+				OutBuffer[4] = 0;
+				OutBuffer[5] = 0;
+			}
+			get{return(_fValue);}						
+		}
+	}
+}

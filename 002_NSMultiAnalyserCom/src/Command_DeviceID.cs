@@ -1,0 +1,52 @@
+using System;
+using System.Text;
+using PeakCAN;
+
+
+    
+
+namespace NS_MultiAnalyserCom
+{
+    public class Command_DeviceID : MultiAnalyserCommand
+    {
+        private UInt32 _u32Value;
+        
+        public Command_DeviceID()
+        {
+            // Group 0x62 with sub-byte 0x00. All four payload bytes carry the value.
+            OutBuffer = new byte[]{0x62, 0x00, 0x00, 0x00, 0x00, 0x00, 0x55, 0x99};  
+            CMD_Name = "DeviceID";
+            ValueType = "UINT32";
+        }
+
+        public override void PrepareReadWrite()
+        {
+            // 0x55 for a read, 0x7a for a write.
+            if (ReadCmd) // ReadCmd = true
+            {
+                _OutBuffer[6] = 0x55; //Daten gültig
+            }
+            else // ReadCmd = false
+            {
+                _OutBuffer[6] = 0x7a; //Daten Ungultig
+            }
+        }
+
+        public UInt32 Value
+        {
+            get { return _u32Value; }
+            set 
+            { 
+                _u32Value = value;
+                //umwandeln in an C# CAN_Frame
+                byte[] array = BitConverter.GetBytes(value);
+                // The full UInt32 goes out low byte first on little-endian hosts: 0x01020304 gives
+                // 04 03 02 01.
+                OutBuffer[2] = array[0];
+                OutBuffer[3] = array[1];
+                OutBuffer[4] = array[2];
+                OutBuffer[5] = array[3];
+            }
+        }
+    }
+}
