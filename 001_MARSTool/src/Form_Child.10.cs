@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using NS_MultiAnalyserCom;
 using System.Windows.Forms.DataVisualization.Charting;
-using Series_Name;
-using MathLib.r_stats.r_stats;
 
 namespace MARS_Tool
 {

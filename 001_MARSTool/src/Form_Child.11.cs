@@ -1,9 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Windows.Forms;
-using NS_CSVHandler;
 using NS_MultiAnalyserCom;
-using NS_XMLParameterFile;
 
 namespace MARS_Tool
 {

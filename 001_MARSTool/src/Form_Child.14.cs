@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using NS_MultiAnalyserCom;
-using NS_DS_Treiber;
 using MathLib;
 using System.Globalization;
 using XML_ParameterFile;

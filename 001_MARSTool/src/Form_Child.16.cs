@@ -2,8 +2,6 @@ using System;
 
 using NS_MultiAnalyserCom;
 using System.Xml.Schema;
-using Tools_for_ByteArrays;
-using ParameterfileReading;
 
 namespace MARS_Tool
 {

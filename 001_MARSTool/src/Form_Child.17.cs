@@ -5,7 +5,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
 
-using MultiAnalyserCom;
 using XML_ParameterFile;
 
 namespace MARS_Tool

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using MultiAnalyserCom;
 
 using XML_ParameterFile;
 

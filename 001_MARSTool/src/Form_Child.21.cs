@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using NS_MultiAnalyserCom;
-using NS_Config;
 using System.Data;
 using System.Globalization;
 

@@ -9,8 +9,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using NS_MultiAnalyserCom;
 using System.Windows.Forms.DataVisualization.Charting;
-using NS_EvaStatLib;
-using NS_EncodeBase64;
 using MathLib;
 
 namespace MARS_Tool

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Globalization;
 
 using NS_MultiAnalyserCom;
-using NS_MultiAnalyserCom.NS_MultiCalculationSettingCommands;
 
 namespace MARS_Tool
 {

@@ -579,12 +579,12 @@ namespace MARS_Tool
       objCmd.DataReceived = new MultiAnalyserCommand.DataReceivedDelegate(objMAS_DataReceived);
       objMAS.QueueCmds.Enqueue(objCmd);
       // Type 2 is the CAN link. Only then does the command get addressed from tb_CANID. The
-      // transmit ID is always the receive ID minus 0xF0, so a receive ID of 0x1F5 gives a transmit
-      // ID of 0x105. The IDs must be in place before QueueSend runs.
+      // transmit ID is always 248 below the receive ID, as on Form_Main, so a receive ID of 0x1F8
+      // gives a transmit ID of 0x100. The IDs must be in place before QueueSend runs.
       if (objMAS.Type == 2)// CAN
       {
         objCmd.CanID_REC_Hex = this.tb_CANID.Text;
-        objCmd.CanID_TRA = objCmd.CanID_REC - 0xF0;
+        objCmd.CanID_TRA = objCmd.CanID_REC - 248;
       }
     }
 

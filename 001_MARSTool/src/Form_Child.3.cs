@@ -5,7 +5,6 @@ namespace MARS_Tool
   using System.ComponentModel;
   using System.Windows.Forms;
   using NS_MultiAnalyserCom;
-  using NS_DataParsing;
 
   public partial class Form_Child : Form
   {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using MultiAnalyserCom;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace MARS_Tool

@@ -79,7 +79,7 @@ namespace MARS_Tool
 
                 // Broadcasts go to 0x7FF/0x555. All other commands go to the shared production
                 // receive ID, with the transmit ID kept 248 below it.
-                if (objMAS.Type == (int)MultiAnalyserComType.TypeCAN)   // Broadcasts: CANID_REC = 0x7FF, CANID_TRA = 0x555
+                if (objMAS.Type == (int)MultiAnalyserComType.CAN)   // Broadcasts: CANID_REC = 0x7FF, CANID_TRA = 0x555
                 {
                     if (objCmd.Broadcast)
                     {
@@ -329,7 +329,7 @@ namespace MARS_Tool
 
                 objMAS.Open();
 
-                if (objMAS.Type == (int)MultiAnalyserComType.TypeCAN)
+                if (objMAS.Type == (int)MultiAnalyserComType.CAN)
                 {
                     if (objMAS.IsOpen == false)
                     {
@@ -345,7 +345,7 @@ namespace MARS_Tool
                     int ts = (int)(System.DateTime.Now - dt).TotalMilliseconds;
                     if (ts > 5000)
                     {
-                        if (objMAS.Type == (int)MultiAnalyserComType.TypeSerial)
+                        if (objMAS.Type == (int)MultiAnalyserComType.RS232)
                         {
                             MessageBox.Show("COM-Port Timeout", Application.ProductName + "_" + Application.ProductVersion);
                         }

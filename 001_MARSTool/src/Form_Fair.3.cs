@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using ParameterFile;
-using MultiAnalyserCom;
 using MathLib;
 
 namespace MARS_Tool

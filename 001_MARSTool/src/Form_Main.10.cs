@@ -57,7 +57,7 @@ namespace MARS_Tool
                 {
                     // Type selects the matching release path. Any type other than RS232 is treated
                     // as CAN.
-                    if (objMAS.Type == (int)TypeCom.RS232)
+                    if (objMAS.Type == (int)MultiAnalyserComType.RS232)
                         SetRS232_IsClosed();
                     else
                         SetCAN_IsReleased();
@@ -638,7 +638,7 @@ namespace MARS_Tool
             {
                 bool PortNameFound = false;
 
-                if (objMAS.Type == (int)TypeCom.RS232)
+                if (objMAS.Type == (int)MultiAnalyserComType.RS232)
                 {
                     String PortName = String.Empty;
                     // SeparateComPortName turns the combo box text into a bare port name, so that
@@ -736,7 +736,7 @@ namespace MARS_Tool
                 // Only the CAN object exposes ErrorMessage. The cast is therefore guarded by the
                 // Type check, and the message is shown only when Open has failed with a non-empty
                 // text.
-                if (objMAS.Type == (int)TypeCom.CAN_BUS)
+                if (objMAS.Type == (int)MultiAnalyserComType.CAN)
                 {
                     #region catch error of opening can module
                     if (!objMAS.IsOpen)

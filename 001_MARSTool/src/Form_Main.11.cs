@@ -3,14 +3,9 @@ using System.Windows.Forms;
 // Serial
 using System.IO.Ports;
 
-using XMLParameterFile;
 using NS_MultiAnalyserCom;
 
-using NS_GlobalData;
-using NS_Graph;
-using NS_Fair;
 
-using NS_XMLParameterFile;
 namespace MARS_Tool
 
 {

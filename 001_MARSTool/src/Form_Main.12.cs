@@ -2,7 +2,6 @@ namespace MARS_Tool
 {
     using MathLib;
     using NS_MultiAnalyserCom;
-    using NS_Serial;
     using System;
     using System.IO;
     using System.IO.Ports;
@@ -11,7 +10,6 @@ namespace MARS_Tool
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using System.Windows.Forms.DataVisualization.Charting;
-    using Util;
     using XML_ParameterFile;
 
     public partial class Form_Main : Form

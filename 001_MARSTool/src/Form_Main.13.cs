@@ -6,7 +6,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Media;
 
 using System.Globalization;
-using AnalyseDataFunction;
 using NS_MultiAnalyserCom;
 
 

@@ -2,7 +2,6 @@ using XML_ParameterFile;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using MultiAnalyserCom;
 using System.Threading;
 using Microsoft.Win32;
 using System.IO.Ports;

@@ -1,7 +1,6 @@
 namespace MARS_Tool
 {
     using NS_MultiAnalyserCom;
-    using Prog_Settings;
     using System;
     using System.Collections.Generic;
     using System.Globalization;

@@ -10,10 +10,8 @@ using System.Timers;
 using System.Windows;
 using System.Windows.Forms.DataVisualization.Charting;
 
-using ClsXmlLib;
 
 using NS_MultiAnalyserCom;
-using NS_MultiAnalyserCom.Indigo;
 
 namespace MARS_Tool
 {

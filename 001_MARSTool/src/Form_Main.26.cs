@@ -4,8 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
-using Communic;
-using ParameterList;
 using MathLib;
 
 namespace MARS_Tool

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Collections.Generic;
-using MultiAnalyserCom;
 using System.Timers;
 
 namespace MARS_Tool

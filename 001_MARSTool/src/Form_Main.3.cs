@@ -10,9 +10,7 @@ using System.IO.Ports;
 using System.Windows.Forms.DataVisualization.Charting;
 
 using XML_ParameterFile;
-using NS_FileAsyncCopy;
 using System.Security.Cryptography;
-using ShortcutMacro;
 
 using NS_MultiAnalyserCom;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using MARS_Tool.Properties;
 
-using LocBase;
 
 using System.Drawing.Drawing2D;
 
@@ -605,7 +604,7 @@ namespace MARS_Tool
               // Only over the RS232 link, and only once a serial number is known, the raw decimal
               // string is passed to the top-level Form_Controller. This code requires the parent's
               // top-level control to be that type.
-              if (objMAS.Type == CAN_Bus_Master_Interface.Controls.MAS_RS232_interface_type.RS232)
+              if (objMAS.Type == (int)MultiAnalyserComType.RS232)
               {
 
 

@@ -12,6 +12,10 @@ namespace MARS_Tool
 {
 	public partial class Form_Main : System.Windows.Forms.Form
 	{
+        /// <summary>
+        /// Signature for marshalling a received reply onto the UI thread by command name.
+        /// </summary>
+        private delegate void DataReceivedDelegate(string CMD_Name, string data);
         
         //System Parameter
         public short Time_Start = 0;

@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
-using NS_XML_ParameterFile;
 using NS_MultiAnalyserCom;
-using NS_MathExpression;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.Serialization;
 
