@@ -15,6 +15,8 @@ namespace MARS_Tool
         {
             if (!objMAS.IsReceiving)
             {
+                // Commands the Data Panel put into qCmd go to the analyser queue first.
+                while (qCmd.Count > 0) Enqueue(qCmd.Dequeue());
                 objMAS.QueueSend();
             }
         }

@@ -96,6 +96,7 @@ namespace MARS_Tool
             this.btn_Read_PressureRef_Ch4.TabIndex = 394;
             this.btn_Read_PressureRef_Ch4.Text = "Read";
             this.btn_Read_PressureRef_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureRef_Ch4.Click += new System.EventHandler(this.btn_Read_PressureRef_Ch4_Click);
             // 
             // btn_Write_PressureRefCh4
             // 
@@ -107,6 +108,7 @@ namespace MARS_Tool
             this.btn_Write_PressureRefCh4.TabIndex = 393;
             this.btn_Write_PressureRefCh4.Text = "Write";
             this.btn_Write_PressureRefCh4.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureRefCh4.Click += new System.EventHandler(this.btn_Write_PressureRefCh4_Click);
             // 
             // tb_Pressure_Reference_Ch3
             // 
@@ -142,6 +144,7 @@ namespace MARS_Tool
             this.btn_Read_PressureRef_Ch3.TabIndex = 389;
             this.btn_Read_PressureRef_Ch3.Text = "Read";
             this.btn_Read_PressureRef_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureRef_Ch3.Click += new System.EventHandler(this.btn_Read_PressureRef_Ch3_Click);
             // 
             // btn_Write_PressureRefCh3
             // 
@@ -153,6 +156,7 @@ namespace MARS_Tool
             this.btn_Write_PressureRefCh3.TabIndex = 388;
             this.btn_Write_PressureRefCh3.Text = "Write";
             this.btn_Write_PressureRefCh3.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureRefCh3.Click += new System.EventHandler(this.btn_Write_PressureRefCh3_Click);
             // 
             // tb_Pressure_Reference_Ch2
             // 
@@ -188,6 +192,7 @@ namespace MARS_Tool
             this.btn_Read_PressureRef_Ch2.TabIndex = 384;
             this.btn_Read_PressureRef_Ch2.Text = "Read";
             this.btn_Read_PressureRef_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureRef_Ch2.Click += new System.EventHandler(this.btn_Read_PressureRef_Ch2_Click);
             // 
             // btn_Write_PressureRefCh2
             // 
@@ -199,6 +204,7 @@ namespace MARS_Tool
             this.btn_Write_PressureRefCh2.TabIndex = 383;
             this.btn_Write_PressureRefCh2.Text = "Write";
             this.btn_Write_PressureRefCh2.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureRefCh2.Click += new System.EventHandler(this.btn_Write_PressureRefCh2_Click);
             // 
             // tb_Pressure_Reference_Ch1
             // 
@@ -234,6 +240,7 @@ namespace MARS_Tool
             this.btn_Read_PressureRef_Ch1.TabIndex = 379;
             this.btn_Read_PressureRef_Ch1.Text = "Read";
             this.btn_Read_PressureRef_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureRef_Ch1.Click += new System.EventHandler(this.btn_Read_PressureRef_Ch1_Click);
             // 
             // btn_Write_PressureRefCh1
             // 
@@ -245,6 +252,7 @@ namespace MARS_Tool
             this.btn_Write_PressureRefCh1.TabIndex = 378;
             this.btn_Write_PressureRefCh1.Text = "Write";
             this.btn_Write_PressureRefCh1.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureRefCh1.Click += new System.EventHandler(this.btn_Write_PressureRefCh1_Click);
             // 
             // tb_Sample_Cell_UV_Lenghth
             // 
@@ -262,6 +270,7 @@ namespace MARS_Tool
             this.btn_Read_Sample_Cell_UV_Lenghth.TabIndex = 376;
             this.btn_Read_Sample_Cell_UV_Lenghth.Text = "Read";
             this.btn_Read_Sample_Cell_UV_Lenghth.UseVisualStyleBackColor = true;
+            this.btn_Read_Sample_Cell_UV_Lenghth.Click += new System.EventHandler(this.btn_Read_Sample_Cell_UV_Lenghth_Click);
             // 
             // txt_mm
             // 
@@ -282,6 +291,7 @@ namespace MARS_Tool
             this.btn_Write_Sample_Cell_UV_Lenghth.TabIndex = 374;
             this.btn_Write_Sample_Cell_UV_Lenghth.Text = "Write";
             this.btn_Write_Sample_Cell_UV_Lenghth.UseVisualStyleBackColor = true;
+            this.btn_Write_Sample_Cell_UV_Lenghth.Click += new System.EventHandler(this.btn_Write_Sample_Cell_UV_Lenghth_Click);
             // 
             // txt_Sample_Cell_UV_Lenghth
             // 
@@ -341,6 +351,7 @@ namespace MARS_Tool
             this.btn_Write_LED2_CURRENT.TabIndex = 369;
             this.btn_Write_LED2_CURRENT.Text = "Write";
             this.btn_Write_LED2_CURRENT.UseVisualStyleBackColor = true;
+            this.btn_Write_LED2_CURRENT.Click += new System.EventHandler(this.btn_Write_LED2_CURRENT_Click);
             // 
             // label2
             // 
@@ -359,6 +370,7 @@ namespace MARS_Tool
             this.btn_Read_LED2_PWM.TabIndex = 355;
             this.btn_Read_LED2_PWM.Text = "Read";
             this.btn_Read_LED2_PWM.UseVisualStyleBackColor = true;
+            this.btn_Read_LED2_PWM.Click += new System.EventHandler(this.btn_Read_LED2_PWM_Click);
             // 
             // txt_LED2_CURRENT
             // 
@@ -390,6 +402,7 @@ namespace MARS_Tool
             this.btn_Write_LED1_CURRENT.TabIndex = 364;
             this.btn_Write_LED1_CURRENT.Text = "Write";
             this.btn_Write_LED1_CURRENT.UseVisualStyleBackColor = true;
+            this.btn_Write_LED1_CURRENT.Click += new System.EventHandler(this.btn_Write_LED1_CURRENT_Click);
             // 
             // label1
             // 
@@ -409,6 +422,7 @@ namespace MARS_Tool
             this.btn_Write_LED2_PWM.TabIndex = 356;
             this.btn_Write_LED2_PWM.Text = "Write";
             this.btn_Write_LED2_PWM.UseVisualStyleBackColor = true;
+            this.btn_Write_LED2_PWM.Click += new System.EventHandler(this.btn_Write_LED2_PWM_Click);
             // 
             // txt_LED1_CURRENT
             // 

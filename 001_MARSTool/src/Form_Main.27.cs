@@ -259,6 +259,7 @@ namespace MARS_Tool
             this.tb_Endpunkt_Store_Ch1.Name = "tb_Endpunkt_Store_Ch1";
             this.tb_Endpunkt_Store_Ch1.Size = new System.Drawing.Size(71, 20);
             this.tb_Endpunkt_Store_Ch1.TabIndex = 396;
+            this.tb_Endpunkt_Store_Ch1.TextChanged += new System.EventHandler(this.tb_Endpunkt_Store_Ch1_TextChanged_1);
             // 
             // tb_ug_Factor_Ch1
             // 
@@ -617,6 +618,7 @@ namespace MARS_Tool
             this.btn_Read_DeviceID.TabIndex = 508;
             this.btn_Read_DeviceID.Text = "Read";
             this.btn_Read_DeviceID.UseVisualStyleBackColor = true;
+            this.btn_Read_DeviceID.Click += new System.EventHandler(this.btn_Read_DeviceID_Click);
             // 
             // txt_DezCode
             // 

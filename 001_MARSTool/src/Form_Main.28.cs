@@ -1120,6 +1120,7 @@ namespace MARS_Tool
             this.cb_ADCRef_Ch3.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCRef_Ch3.TabIndex = 419;
             this.cb_ADCRef_Ch3.UseVisualStyleBackColor = true;
+            this.cb_ADCRef_Ch3.CheckedChanged += new System.EventHandler(this.cb_ADCRef_Ch3_CheckedChanged);
             // 
             // cb_ADCMeas_Ch3
             // 
@@ -1129,6 +1130,7 @@ namespace MARS_Tool
             this.cb_ADCMeas_Ch3.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCMeas_Ch3.TabIndex = 420;
             this.cb_ADCMeas_Ch3.UseVisualStyleBackColor = true;
+            this.cb_ADCMeas_Ch3.CheckedChanged += new System.EventHandler(this.cb_ADCMeas_Ch3_CheckedChanged);
             // 
             // lbl_ADCRef_Ch2
             // 
@@ -1156,6 +1158,7 @@ namespace MARS_Tool
             this.cb_ADCRef_Ch2.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCRef_Ch2.TabIndex = 431;
             this.cb_ADCRef_Ch2.UseVisualStyleBackColor = true;
+            this.cb_ADCRef_Ch2.CheckedChanged += new System.EventHandler(this.cb_ADCRef_Ch2_CheckedChanged);
             // 
             // cb_ADCMeas_Ch2
             // 
@@ -1165,6 +1168,7 @@ namespace MARS_Tool
             this.cb_ADCMeas_Ch2.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCMeas_Ch2.TabIndex = 432;
             this.cb_ADCMeas_Ch2.UseVisualStyleBackColor = true;
+            this.cb_ADCMeas_Ch2.CheckedChanged += new System.EventHandler(this.cb_ADCMeas_Ch2_CheckedChanged);
             // 
             // tb_ADCMeas_Ch2
             // 
@@ -1182,6 +1186,7 @@ namespace MARS_Tool
             this.cb_ADCMeas_Ch1.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCMeas_Ch1.TabIndex = 422;
             this.cb_ADCMeas_Ch1.UseVisualStyleBackColor = true;
+            this.cb_ADCMeas_Ch1.CheckedChanged += new System.EventHandler(this.cb_ADCMeas_Ch1_CheckedChanged);
             // 
             // tb_ADCRef_Ch2
             // 
@@ -1199,6 +1204,7 @@ namespace MARS_Tool
             this.cb_ADCRef_Ch1.Size = new System.Drawing.Size(15, 14);
             this.cb_ADCRef_Ch1.TabIndex = 421;
             this.cb_ADCRef_Ch1.UseVisualStyleBackColor = true;
+            this.cb_ADCRef_Ch1.CheckedChanged += new System.EventHandler(this.cb_ADCRef_Ch1_CheckedChanged);
             // 
             // lbl_ADCMeas_Ch1
             // 
@@ -1243,6 +1249,7 @@ namespace MARS_Tool
             this.btn_Color_ADCRef_Ch1.TabIndex = 439;
             this.btn_Color_ADCRef_Ch1.Text = ".";
             this.btn_Color_ADCRef_Ch1.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCRef_Ch1.Click += new System.EventHandler(this.btn_Color_ADCRef_Ch1_Click);
             // 
             // btn_Color_ADCRef_Ch2
             // 
@@ -1253,6 +1260,7 @@ namespace MARS_Tool
             this.btn_Color_ADCRef_Ch2.TabIndex = 441;
             this.btn_Color_ADCRef_Ch2.Text = ".";
             this.btn_Color_ADCRef_Ch2.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCRef_Ch2.Click += new System.EventHandler(this.btn_Color_ADCRef_Ch2_Click);
             // 
             // btn_Color_ADCMeas_Ch1
             // 
@@ -1263,6 +1271,7 @@ namespace MARS_Tool
             this.btn_Color_ADCMeas_Ch1.TabIndex = 440;
             this.btn_Color_ADCMeas_Ch1.Text = ".";
             this.btn_Color_ADCMeas_Ch1.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCMeas_Ch1.Click += new System.EventHandler(this.btn_Color_ADCMeas_Ch1_Click);
             // 
             // tb_ADCRef_Ch1
             // 
@@ -1281,6 +1290,7 @@ namespace MARS_Tool
             this.btn_Color_ADCMeas_Ch2.TabIndex = 444;
             this.btn_Color_ADCMeas_Ch2.Text = ".";
             this.btn_Color_ADCMeas_Ch2.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCMeas_Ch2.Click += new System.EventHandler(this.btn_Color_ADCMeas_Ch2_Click);
             // 
             // btn_Color_ADCRef_Ch3
             // 
@@ -1291,6 +1301,7 @@ namespace MARS_Tool
             this.btn_Color_ADCRef_Ch3.TabIndex = 442;
             this.btn_Color_ADCRef_Ch3.Text = ".";
             this.btn_Color_ADCRef_Ch3.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCRef_Ch3.Click += new System.EventHandler(this.btn_Color_ADCRef_Ch3_Click);
             // 
             // btn_Color_ADCMeas_Ch3
             // 
@@ -1301,6 +1312,7 @@ namespace MARS_Tool
             this.btn_Color_ADCMeas_Ch3.TabIndex = 443;
             this.btn_Color_ADCMeas_Ch3.Text = ".";
             this.btn_Color_ADCMeas_Ch3.UseVisualStyleBackColor = false;
+            this.btn_Color_ADCMeas_Ch3.Click += new System.EventHandler(this.btn_Color_ADCMeas_Ch3_Click);
             // 
             // nud_ADCRef_Ch1
             // 

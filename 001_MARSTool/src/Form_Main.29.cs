@@ -532,6 +532,7 @@ namespace MARS_Tool
             this.btn_Read_FD_Ref_Ch2.TabIndex = 483;
             this.btn_Read_FD_Ref_Ch2.Text = "Read";
             this.btn_Read_FD_Ref_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_FD_Ref_Ch2.Click += new System.EventHandler(this.btn_Read_FD_Ref_Ch2_Click);
             // 
             // txt_FD_Ref_Ch2
             // 
@@ -560,6 +561,7 @@ namespace MARS_Tool
             this.btn_Write_FD_Ref_Ch2.TabIndex = 487;
             this.btn_Write_FD_Ref_Ch2.Text = "Write";
             this.btn_Write_FD_Ref_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_FD_Ref_Ch2.Click += new System.EventHandler(this.btn_Write_FD_Ref_Ch2_Click);
             // 
             // btn_Read_FD_Ref_Ch1
             // 
@@ -570,6 +572,7 @@ namespace MARS_Tool
             this.btn_Read_FD_Ref_Ch1.TabIndex = 488;
             this.btn_Read_FD_Ref_Ch1.Text = "Read";
             this.btn_Read_FD_Ref_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_FD_Ref_Ch1.Click += new System.EventHandler(this.btn_Read_FD_Ref_Ch1_Click);
             // 
             // txt_FD_Ref_Ch1
             // 
@@ -598,6 +601,7 @@ namespace MARS_Tool
             this.btn_Write_FD_Ref_Ch1.TabIndex = 492;
             this.btn_Write_FD_Ref_Ch1.Text = "Write";
             this.btn_Write_FD_Ref_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_FD_Ref_Ch1.Click += new System.EventHandler(this.btn_Write_FD_Ref_Ch1_Click);
             // 
             // btn_Read_FD_Sens_Ch1
             // 
@@ -608,6 +612,7 @@ namespace MARS_Tool
             this.btn_Read_FD_Sens_Ch1.TabIndex = 493;
             this.btn_Read_FD_Sens_Ch1.Text = "Read";
             this.btn_Read_FD_Sens_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_FD_Sens_Ch1.Click += new System.EventHandler(this.btn_Read_FD_Sens_Ch1_Click);
             // 
             // label5
             // 
@@ -627,6 +632,7 @@ namespace MARS_Tool
             this.btn_Write_FD_Sens_Ch1.TabIndex = 497;
             this.btn_Write_FD_Sens_Ch1.Text = "Write";
             this.btn_Write_FD_Sens_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_FD_Sens_Ch1.Click += new System.EventHandler(this.btn_Write_FD_Sens_Ch1_Click);
             // 
             // btn_Read_FD_Sens_Ch2
             // 
@@ -637,6 +643,7 @@ namespace MARS_Tool
             this.btn_Read_FD_Sens_Ch2.TabIndex = 498;
             this.btn_Read_FD_Sens_Ch2.Text = "Read";
             this.btn_Read_FD_Sens_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_FD_Sens_Ch2.Click += new System.EventHandler(this.btn_Read_FD_Sens_Ch2_Click);
             // 
             // txt_FD_Sens_Ch2
             // 
@@ -665,6 +672,7 @@ namespace MARS_Tool
             this.btn_Write_FD_Sens_Ch2.TabIndex = 502;
             this.btn_Write_FD_Sens_Ch2.Text = "Write";
             this.btn_Write_FD_Sens_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_FD_Sens_Ch2.Click += new System.EventHandler(this.btn_Write_FD_Sens_Ch2_Click);
             // 
             // tb_FD_Ref_Ch2
             // 
@@ -717,6 +725,7 @@ namespace MARS_Tool
             this.btn_Read_IR_Pyro_Sample_Depth.TabIndex = 482;
             this.btn_Read_IR_Pyro_Sample_Depth.Text = "Read";
             this.btn_Read_IR_Pyro_Sample_Depth.UseVisualStyleBackColor = true;
+            this.btn_Read_IR_Pyro_Sample_Depth.Click += new System.EventHandler(this.btn_Read_IR_Pyro_Sample_Depth_Click);
             // 
             // btn_Write_IR_Pyro_Sample_Depth
             // 
@@ -728,6 +737,7 @@ namespace MARS_Tool
             this.btn_Write_IR_Pyro_Sample_Depth.TabIndex = 481;
             this.btn_Write_IR_Pyro_Sample_Depth.Text = "Write";
             this.btn_Write_IR_Pyro_Sample_Depth.UseVisualStyleBackColor = true;
+            this.btn_Write_IR_Pyro_Sample_Depth.Click += new System.EventHandler(this.btn_Write_IR_Pyro_Sample_Depth_Click);
             // 
             // txt_IR_Pyro_Sample_Depth
             // 
@@ -765,6 +775,7 @@ namespace MARS_Tool
             this.btn_Read_Corr_Factor_Ch1.TabIndex = 476;
             this.btn_Read_Corr_Factor_Ch1.Text = "Read";
             this.btn_Read_Corr_Factor_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_Corr_Factor_Ch1.Click += new System.EventHandler(this.btn_Read_Corr_Factor_Ch1_Click);
             // 
             // btn_Write_Corr_Factor_Ch1
             // 
@@ -776,6 +787,7 @@ namespace MARS_Tool
             this.btn_Write_Corr_Factor_Ch1.TabIndex = 475;
             this.btn_Write_Corr_Factor_Ch1.Text = "Write";
             this.btn_Write_Corr_Factor_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_Corr_Factor_Ch1.Click += new System.EventHandler(this.btn_Write_Corr_Factor_Ch1_Click);
             // 
             // label97
             // 
@@ -802,6 +814,7 @@ namespace MARS_Tool
             this.btn_Read_IR_Source.TabIndex = 464;
             this.btn_Read_IR_Source.Text = "Read";
             this.btn_Read_IR_Source.UseVisualStyleBackColor = true;
+            this.btn_Read_IR_Source.Click += new System.EventHandler(this.btn_Read_IR_Source_Click);
             // 
             // txt_IR_Source
             // 
@@ -979,6 +992,7 @@ namespace MARS_Tool
             this.btn_Read_TC_IR_CH.TabIndex = 668;
             this.btn_Read_TC_IR_CH.Text = "Read";
             this.btn_Read_TC_IR_CH.UseVisualStyleBackColor = true;
+            this.btn_Read_TC_IR_CH.Click += new System.EventHandler(this.btn_Read_TC_IR_CH_Click_1);
             // 
             // btn_Write_TC_IR_CH
             // 
@@ -990,6 +1004,7 @@ namespace MARS_Tool
             this.btn_Write_TC_IR_CH.TabIndex = 667;
             this.btn_Write_TC_IR_CH.Text = "Write";
             this.btn_Write_TC_IR_CH.UseVisualStyleBackColor = true;
+            this.btn_Write_TC_IR_CH.Click += new System.EventHandler(this.btn_Write_TC_IR_CH_Click);
             // 
             // cob_TC_SENS_CH
             // 
@@ -1038,6 +1053,7 @@ namespace MARS_Tool
             this.btn_Read_TC_SENS_CH.TabIndex = 662;
             this.btn_Read_TC_SENS_CH.Text = "Read";
             this.btn_Read_TC_SENS_CH.UseVisualStyleBackColor = true;
+            this.btn_Read_TC_SENS_CH.Click += new System.EventHandler(this.btn_Read_TC_SENS_CH_Click);
             // 
             // btn_Write_TC_SENS_CH
             // 
@@ -1049,6 +1065,7 @@ namespace MARS_Tool
             this.btn_Write_TC_SENS_CH.TabIndex = 661;
             this.btn_Write_TC_SENS_CH.Text = "Write";
             this.btn_Write_TC_SENS_CH.UseVisualStyleBackColor = true;
+            this.btn_Write_TC_SENS_CH.Click += new System.EventHandler(this.btn_Write_TC_SENS_CH_Click);
             // 
             // txt_Settings
             // 
@@ -1117,6 +1134,7 @@ namespace MARS_Tool
             this.btn_Read_Merge_CH3_CH4.TabIndex = 654;
             this.btn_Read_Merge_CH3_CH4.Text = "Read";
             this.btn_Read_Merge_CH3_CH4.UseVisualStyleBackColor = true;
+            this.btn_Read_Merge_CH3_CH4.Click += new System.EventHandler(this.btn_Read_Merge_CH3_CH4_Click);
             // 
             // btn_Write_Merge_CH3_CH4
             // 
@@ -1128,6 +1146,7 @@ namespace MARS_Tool
             this.btn_Write_Merge_CH3_CH4.TabIndex = 653;
             this.btn_Write_Merge_CH3_CH4.Text = "Write";
             this.btn_Write_Merge_CH3_CH4.UseVisualStyleBackColor = true;
+            this.btn_Write_Merge_CH3_CH4.Click += new System.EventHandler(this.btn_Write_Merge_CH3_CH4_Click);
             // 
             // cb_Merge_CH3_CH4_SW
             // 
@@ -1147,6 +1166,7 @@ namespace MARS_Tool
             this.btn_Read_PressureKomp_Ch4.TabIndex = 651;
             this.btn_Read_PressureKomp_Ch4.Text = "Read";
             this.btn_Read_PressureKomp_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureKomp_Ch4.Click += new System.EventHandler(this.btn_Read_PressureKomp_Ch4_Click);
             // 
             // btn_Write_PressureKomp_Ch4
             // 
@@ -1158,6 +1178,7 @@ namespace MARS_Tool
             this.btn_Write_PressureKomp_Ch4.TabIndex = 650;
             this.btn_Write_PressureKomp_Ch4.Text = "Write";
             this.btn_Write_PressureKomp_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureKomp_Ch4.Click += new System.EventHandler(this.btn_Write_PressureKomp_Ch4_Click);
             // 
             // cb_PressureKomp_Ch4_SW
             // 
@@ -1177,6 +1198,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompEndpunkt_Ch4.TabIndex = 648;
             this.btn_Read_TempKompEndpunkt_Ch4.Text = "Read";
             this.btn_Read_TempKompEndpunkt_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompEndpunkt_Ch4.Click += new System.EventHandler(this.btn_Read_TempKompEndpunkt_Ch4_Click);
             // 
             // btn_Write_TempKompEndpunkt_Ch4
             // 
@@ -1188,6 +1210,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompEndpunkt_Ch4.TabIndex = 647;
             this.btn_Write_TempKompEndpunkt_Ch4.Text = "Write";
             this.btn_Write_TempKompEndpunkt_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompEndpunkt_Ch4.Click += new System.EventHandler(this.btn_Write_TempKompEndpunkt_Ch4_Click);
             // 
             // cb_TempKompEndpunkt_Ch4_SW
             // 
@@ -1197,6 +1220,7 @@ namespace MARS_Tool
             this.cb_TempKompEndpunkt_Ch4_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompEndpunkt_Ch4_SW.TabIndex = 646;
             this.cb_TempKompEndpunkt_Ch4_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompEndpunkt_Ch4_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompEndpunkt_Ch4_SW_CheckedChanged);
             // 
             // btn_Read_TempKompNullpunkt_Ch4
             // 
@@ -1207,6 +1231,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompNullpunkt_Ch4.TabIndex = 645;
             this.btn_Read_TempKompNullpunkt_Ch4.Text = "Read";
             this.btn_Read_TempKompNullpunkt_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompNullpunkt_Ch4.Click += new System.EventHandler(this.btn_Read_TempKompNullpunkt_Ch4_Click);
             // 
             // btn_Write_TempKompNullpunkt_Ch4
             // 
@@ -1218,6 +1243,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompNullpunkt_Ch4.TabIndex = 644;
             this.btn_Write_TempKompNullpunkt_Ch4.Text = "Write";
             this.btn_Write_TempKompNullpunkt_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompNullpunkt_Ch4.Click += new System.EventHandler(this.btn_Write_TempKompNullpunkt_Ch4_Click);
             // 
             // cb_TempKompNullpunkt_Ch4_SW
             // 
@@ -1227,6 +1253,7 @@ namespace MARS_Tool
             this.cb_TempKompNullpunkt_Ch4_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompNullpunkt_Ch4_SW.TabIndex = 643;
             this.cb_TempKompNullpunkt_Ch4_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompNullpunkt_Ch4_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompNullpunkt_Ch4_SW_CheckedChanged);
             // 
             // label186
             // 

@@ -773,6 +773,7 @@ namespace MARS_Tool
             this.btn_Write_all_Digits_Zero_Point_Ch1.TabIndex = 481;
             this.btn_Write_all_Digits_Zero_Point_Ch1.Text = "Write all";
             this.btn_Write_all_Digits_Zero_Point_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_all_Digits_Zero_Point_Ch1.Click += new System.EventHandler(this.btn_Write_all_Digits_Zero_Point_Ch1_Click);
             // 
             // label108
             // 
@@ -792,6 +793,7 @@ namespace MARS_Tool
             this.btn_Read_all_Digits_Zero_Point_Ch1.TabIndex = 479;
             this.btn_Read_all_Digits_Zero_Point_Ch1.Text = "Read all";
             this.btn_Read_all_Digits_Zero_Point_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_all_Digits_Zero_Point_Ch1.Click += new System.EventHandler(this.btn_Read_all_Digits_Zero_Point_Ch1_Click);
             // 
             // label107
             // 
@@ -907,6 +909,7 @@ namespace MARS_Tool
             this.btn_Read_all_Digits_Zero_Point_Ch2.TabIndex = 465;
             this.btn_Read_all_Digits_Zero_Point_Ch2.Text = "Read all";
             this.btn_Read_all_Digits_Zero_Point_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_all_Digits_Zero_Point_Ch2.Click += new System.EventHandler(this.btn_Read_all_Digits_Zero_Point_Ch2_Click);
             // 
             // label110
             // 
@@ -1022,6 +1025,7 @@ namespace MARS_Tool
             this.btn_Read_all_Digits_Zero_Point_Ch3.TabIndex = 451;
             this.btn_Read_all_Digits_Zero_Point_Ch3.Text = "Read all";
             this.btn_Read_all_Digits_Zero_Point_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_all_Digits_Zero_Point_Ch3.Click += new System.EventHandler(this.btn_Read_all_Digits_Zero_Point_Ch3_Click);
             // 
             // label117
             // 
@@ -1095,6 +1099,7 @@ namespace MARS_Tool
             this.btn_Read_all_Digits_Zero_Point_Ch4.TabIndex = 437;
             this.btn_Read_all_Digits_Zero_Point_Ch4.Text = "Read all";
             this.btn_Read_all_Digits_Zero_Point_Ch4.UseVisualStyleBackColor = true;
+            this.btn_Read_all_Digits_Zero_Point_Ch4.Click += new System.EventHandler(this.btn_Read_all_Digits_Zero_Point_Ch4_Click);
             // 
             // label124
             // 

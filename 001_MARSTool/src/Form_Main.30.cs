@@ -23,6 +23,7 @@ namespace MARS_Tool
             this.btn_Read_HumidityKomp_Ch3.TabIndex = 628;
             this.btn_Read_HumidityKomp_Ch3.Text = "Read";
             this.btn_Read_HumidityKomp_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_HumidityKomp_Ch3.Click += new System.EventHandler(this.btn_Read_HumidityKomp_Ch3_Click);
             // 
             // btn_Write_HumidityKomp_Ch3
             // 
@@ -34,6 +35,7 @@ namespace MARS_Tool
             this.btn_Write_HumidityKomp_Ch3.TabIndex = 627;
             this.btn_Write_HumidityKomp_Ch3.Text = "Write";
             this.btn_Write_HumidityKomp_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Write_HumidityKomp_Ch3.Click += new System.EventHandler(this.btn_Write_HumidityKomp_Ch3_Click);
             // 
             // cb_HumidityKomp_Ch3_SW
             // 
@@ -53,6 +55,7 @@ namespace MARS_Tool
             this.btn_Read_PressureKomp_Ch3.TabIndex = 625;
             this.btn_Read_PressureKomp_Ch3.Text = "Read";
             this.btn_Read_PressureKomp_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureKomp_Ch3.Click += new System.EventHandler(this.btn_Read_PressureKomp_Ch3_Click);
             // 
             // btn_Write_PressureKomp_Ch3
             // 
@@ -64,6 +67,7 @@ namespace MARS_Tool
             this.btn_Write_PressureKomp_Ch3.TabIndex = 624;
             this.btn_Write_PressureKomp_Ch3.Text = "Write";
             this.btn_Write_PressureKomp_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureKomp_Ch3.Click += new System.EventHandler(this.btn_Write_PressureKomp_Ch3_Click);
             // 
             // cb_PressureKomp_Ch3_SW
             // 
@@ -92,6 +96,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch4_to_Ch3.TabIndex = 621;
             this.btn_Read_Cross_Correction_Ch4_to_Ch3.Text = "Read";
             this.btn_Read_Cross_Correction_Ch4_to_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch4_to_Ch3.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch4_to_Ch3_Click);
             // 
             // btn_Write_Cross_Correction_Ch4_to_Ch3
             // 
@@ -103,6 +108,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch4_to_Ch3.TabIndex = 620;
             this.btn_Write_Cross_Correction_Ch4_to_Ch3.Text = "Write";
             this.btn_Write_Cross_Correction_Ch4_to_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch4_to_Ch3.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch4_to_Ch3_Click);
             // 
             // btn_Read_TempKompEndpunkt_Ch3
             // 
@@ -113,6 +119,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompEndpunkt_Ch3.TabIndex = 619;
             this.btn_Read_TempKompEndpunkt_Ch3.Text = "Read";
             this.btn_Read_TempKompEndpunkt_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompEndpunkt_Ch3.Click += new System.EventHandler(this.btn_Read_TempKompEndpunkt_Ch3_Click);
             // 
             // btn_Write_TempKompEndpunkt_Ch3
             // 
@@ -124,6 +131,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompEndpunkt_Ch3.TabIndex = 618;
             this.btn_Write_TempKompEndpunkt_Ch3.Text = "Write";
             this.btn_Write_TempKompEndpunkt_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompEndpunkt_Ch3.Click += new System.EventHandler(this.btn_Write_TempKompEndpunkt_Ch3_Click);
             // 
             // cb_TempKompEndpunkt_Ch3_SW
             // 
@@ -133,6 +141,7 @@ namespace MARS_Tool
             this.cb_TempKompEndpunkt_Ch3_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompEndpunkt_Ch3_SW.TabIndex = 617;
             this.cb_TempKompEndpunkt_Ch3_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompEndpunkt_Ch3_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompEndpunkt_Ch3_SW_CheckedChanged);
             // 
             // btn_Read_TempKompNullpunkt_Ch3
             // 
@@ -143,6 +152,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompNullpunkt_Ch3.TabIndex = 616;
             this.btn_Read_TempKompNullpunkt_Ch3.Text = "Read";
             this.btn_Read_TempKompNullpunkt_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompNullpunkt_Ch3.Click += new System.EventHandler(this.btn_Read_TempKompNullpunkt_Ch3_Click);
             // 
             // btn_Write_TempKompNullpunkt_Ch3
             // 
@@ -154,6 +164,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompNullpunkt_Ch3.TabIndex = 615;
             this.btn_Write_TempKompNullpunkt_Ch3.Text = "Write";
             this.btn_Write_TempKompNullpunkt_Ch3.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompNullpunkt_Ch3.Click += new System.EventHandler(this.btn_Write_TempKompNullpunkt_Ch3_Click);
             // 
             // cb_TempKompNullpunkt_Ch3_SW
             // 
@@ -163,6 +174,7 @@ namespace MARS_Tool
             this.cb_TempKompNullpunkt_Ch3_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompNullpunkt_Ch3_SW.TabIndex = 614;
             this.cb_TempKompNullpunkt_Ch3_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompNullpunkt_Ch3_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompNullpunkt_Ch3_SW_CheckedChanged);
             // 
             // label141
             // 
@@ -256,6 +268,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch3_to_Ch2.TabIndex = 596;
             this.btn_Read_Cross_Correction_Ch3_to_Ch2.Text = "Read";
             this.btn_Read_Cross_Correction_Ch3_to_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch3_to_Ch2.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch3_to_Ch2_Click);
             // 
             // btn_Write_Cross_Correction_Ch3_to_Ch2
             // 
@@ -267,6 +280,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch3_to_Ch2.TabIndex = 595;
             this.btn_Write_Cross_Correction_Ch3_to_Ch2.Text = "Write";
             this.btn_Write_Cross_Correction_Ch3_to_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch3_to_Ch2.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch3_to_Ch2_Click);
             // 
             // cb_Cross_Correction_Ch4_to_Ch2_SW
             // 
@@ -286,6 +300,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch4_to_Ch2.TabIndex = 593;
             this.btn_Read_Cross_Correction_Ch4_to_Ch2.Text = "Read";
             this.btn_Read_Cross_Correction_Ch4_to_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch4_to_Ch2.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch4_to_Ch2_Click);
             // 
             // btn_Write_Cross_Correction_Ch4_to_Ch2
             // 
@@ -297,6 +312,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch4_to_Ch2.TabIndex = 592;
             this.btn_Write_Cross_Correction_Ch4_to_Ch2.Text = "Write";
             this.btn_Write_Cross_Correction_Ch4_to_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch4_to_Ch2.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch4_to_Ch2_Click);
             // 
             // btn_Read_Merge_CH1_CH2
             // 
@@ -307,6 +323,7 @@ namespace MARS_Tool
             this.btn_Read_Merge_CH1_CH2.TabIndex = 591;
             this.btn_Read_Merge_CH1_CH2.Text = "Read";
             this.btn_Read_Merge_CH1_CH2.UseVisualStyleBackColor = true;
+            this.btn_Read_Merge_CH1_CH2.Click += new System.EventHandler(this.btn_Read_Merge_CH1_CH2_Click);
             // 
             // btn_Write_Merge_CH1_CH2
             // 
@@ -318,6 +335,7 @@ namespace MARS_Tool
             this.btn_Write_Merge_CH1_CH2.TabIndex = 590;
             this.btn_Write_Merge_CH1_CH2.Text = "Write";
             this.btn_Write_Merge_CH1_CH2.UseVisualStyleBackColor = true;
+            this.btn_Write_Merge_CH1_CH2.Click += new System.EventHandler(this.btn_Write_Merge_CH1_CH2_Click);
             // 
             // cb_Merge_CH1_CH2_SW
             // 
@@ -337,6 +355,7 @@ namespace MARS_Tool
             this.btn_Read_HumidityKomp_Ch2.TabIndex = 588;
             this.btn_Read_HumidityKomp_Ch2.Text = "Read";
             this.btn_Read_HumidityKomp_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_HumidityKomp_Ch2.Click += new System.EventHandler(this.btn_Read_HumidityKomp_Ch2_Click);
             // 
             // btn_Write_HumidityKomp_Ch2
             // 
@@ -348,6 +367,7 @@ namespace MARS_Tool
             this.btn_Write_HumidityKomp_Ch2.TabIndex = 587;
             this.btn_Write_HumidityKomp_Ch2.Text = "Write";
             this.btn_Write_HumidityKomp_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_HumidityKomp_Ch2.Click += new System.EventHandler(this.btn_Write_HumidityKomp_Ch2_Click);
             // 
             // cb_HumidityKomp_Ch2_SW
             // 
@@ -367,6 +387,7 @@ namespace MARS_Tool
             this.btn_Read_PressureKomp_Ch2.TabIndex = 585;
             this.btn_Read_PressureKomp_Ch2.Text = "Read";
             this.btn_Read_PressureKomp_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureKomp_Ch2.Click += new System.EventHandler(this.btn_Read_PressureKomp_Ch2_Click);
             // 
             // btn_Write_PressureKomp_Ch2
             // 
@@ -378,6 +399,7 @@ namespace MARS_Tool
             this.btn_Write_PressureKomp_Ch2.TabIndex = 584;
             this.btn_Write_PressureKomp_Ch2.Text = "Write";
             this.btn_Write_PressureKomp_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureKomp_Ch2.Click += new System.EventHandler(this.btn_Write_PressureKomp_Ch2_Click);
             // 
             // cb_PressureKomp_Ch2_SW
             // 
@@ -397,6 +419,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompEndpunkt_Ch2.TabIndex = 582;
             this.btn_Read_TempKompEndpunkt_Ch2.Text = "Read";
             this.btn_Read_TempKompEndpunkt_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompEndpunkt_Ch2.Click += new System.EventHandler(this.btn_Read_TempKompEndpunkt_Ch2_Click);
             // 
             // btn_Write_TempKompEndpunkt_Ch2
             // 
@@ -408,6 +431,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompEndpunkt_Ch2.TabIndex = 581;
             this.btn_Write_TempKompEndpunkt_Ch2.Text = "Write";
             this.btn_Write_TempKompEndpunkt_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompEndpunkt_Ch2.Click += new System.EventHandler(this.btn_Write_TempKompEndpunkt_Ch2_Click);
             // 
             // cb_TempKompEndpunkt_Ch2_SW
             // 
@@ -417,6 +441,7 @@ namespace MARS_Tool
             this.cb_TempKompEndpunkt_Ch2_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompEndpunkt_Ch2_SW.TabIndex = 580;
             this.cb_TempKompEndpunkt_Ch2_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompEndpunkt_Ch2_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompEndpunkt_Ch2_SW_CheckedChanged);
             // 
             // btn_Read_TempKompNullpunkt_Ch2
             // 
@@ -427,6 +452,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompNullpunkt_Ch2.TabIndex = 579;
             this.btn_Read_TempKompNullpunkt_Ch2.Text = "Read";
             this.btn_Read_TempKompNullpunkt_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompNullpunkt_Ch2.Click += new System.EventHandler(this.btn_Read_TempKompNullpunkt_Ch2_Click);
             // 
             // btn_Write_TempKompNullpunkt_Ch2
             // 
@@ -438,6 +464,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompNullpunkt_Ch2.TabIndex = 578;
             this.btn_Write_TempKompNullpunkt_Ch2.Text = "Write";
             this.btn_Write_TempKompNullpunkt_Ch2.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompNullpunkt_Ch2.Click += new System.EventHandler(this.btn_Write_TempKompNullpunkt_Ch2_Click);
             // 
             // cb_TempKompNullpunkt_Ch2_SW
             // 
@@ -447,6 +474,7 @@ namespace MARS_Tool
             this.cb_TempKompNullpunkt_Ch2_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompNullpunkt_Ch2_SW.TabIndex = 577;
             this.cb_TempKompNullpunkt_Ch2_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompNullpunkt_Ch2_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompNullpunkt_Ch2_SW_CheckedChanged);
             // 
             // label171
             // 
@@ -540,6 +568,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch4_to_Ch1.TabIndex = 553;
             this.btn_Read_Cross_Correction_Ch4_to_Ch1.Text = "Read";
             this.btn_Read_Cross_Correction_Ch4_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch4_to_Ch1.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch4_to_Ch1_Click);
             // 
             // btn_Write_Cross_Correction_Ch4_to_Ch1
             // 
@@ -551,6 +580,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch4_to_Ch1.TabIndex = 552;
             this.btn_Write_Cross_Correction_Ch4_to_Ch1.Text = "Write";
             this.btn_Write_Cross_Correction_Ch4_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch4_to_Ch1.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch4_to_Ch1_Click);
             // 
             // cb_Cross_Correction_Ch3_to_Ch1_SW
             // 
@@ -570,6 +600,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch3_to_Ch1.TabIndex = 550;
             this.btn_Read_Cross_Correction_Ch3_to_Ch1.Text = "Read";
             this.btn_Read_Cross_Correction_Ch3_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch3_to_Ch1.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch3_to_Ch1_Click);
             // 
             // btn_Write_Cross_Correction_Ch3_to_Ch1
             // 
@@ -581,6 +612,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch3_to_Ch1.TabIndex = 549;
             this.btn_Write_Cross_Correction_Ch3_to_Ch1.Text = "Write";
             this.btn_Write_Cross_Correction_Ch3_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch3_to_Ch1.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch3_to_Ch1_Click);
             // 
             // btn_Read_HumidityKomp_Ch1
             // 
@@ -591,6 +623,7 @@ namespace MARS_Tool
             this.btn_Read_HumidityKomp_Ch1.TabIndex = 548;
             this.btn_Read_HumidityKomp_Ch1.Text = "Read";
             this.btn_Read_HumidityKomp_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_HumidityKomp_Ch1.Click += new System.EventHandler(this.btn_Read_HumidityKomp_Ch1_Click);
             // 
             // btn_Write_HumidityKomp_Ch1
             // 
@@ -602,6 +635,7 @@ namespace MARS_Tool
             this.btn_Write_HumidityKomp_Ch1.TabIndex = 547;
             this.btn_Write_HumidityKomp_Ch1.Text = "Write";
             this.btn_Write_HumidityKomp_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_HumidityKomp_Ch1.Click += new System.EventHandler(this.btn_Write_HumidityKomp_Ch1_Click);
             // 
             // cb_HumidityKomp_Ch1_SW
             // 
@@ -621,6 +655,7 @@ namespace MARS_Tool
             this.btn_Read_PressureKomp_Ch1.TabIndex = 545;
             this.btn_Read_PressureKomp_Ch1.Text = "Read";
             this.btn_Read_PressureKomp_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_PressureKomp_Ch1.Click += new System.EventHandler(this.btn_Read_PressureKomp_Ch1_Click);
             // 
             // btn_Write_PressureKomp_Ch1
             // 
@@ -632,6 +667,7 @@ namespace MARS_Tool
             this.btn_Write_PressureKomp_Ch1.TabIndex = 544;
             this.btn_Write_PressureKomp_Ch1.Text = "Write";
             this.btn_Write_PressureKomp_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_PressureKomp_Ch1.Click += new System.EventHandler(this.btn_Write_PressureKomp_Ch1_Click);
             // 
             // cb_PressureKomp_Ch1_SW
             // 
@@ -660,6 +696,7 @@ namespace MARS_Tool
             this.btn_Read_Cross_Correction_Ch2_to_Ch1.TabIndex = 541;
             this.btn_Read_Cross_Correction_Ch2_to_Ch1.Text = "Read";
             this.btn_Read_Cross_Correction_Ch2_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_Cross_Correction_Ch2_to_Ch1.Click += new System.EventHandler(this.btn_Read_Cross_Correction_Ch2_to_Ch1_Click);
             // 
             // btn_Write_Cross_Correction_Ch2_to_Ch1
             // 
@@ -671,6 +708,7 @@ namespace MARS_Tool
             this.btn_Write_Cross_Correction_Ch2_to_Ch1.TabIndex = 540;
             this.btn_Write_Cross_Correction_Ch2_to_Ch1.Text = "Write";
             this.btn_Write_Cross_Correction_Ch2_to_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_Cross_Correction_Ch2_to_Ch1.Click += new System.EventHandler(this.btn_Write_Cross_Correction_Ch2_to_Ch1_Click);
             // 
             // btn_Read_TempKompEndpunkt_Ch1
             // 
@@ -681,6 +719,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompEndpunkt_Ch1.TabIndex = 539;
             this.btn_Read_TempKompEndpunkt_Ch1.Text = "Read";
             this.btn_Read_TempKompEndpunkt_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompEndpunkt_Ch1.Click += new System.EventHandler(this.btn_Read_TempKompEndpunkt_Ch1_Click);
             // 
             // btn_Write_TempKompEndpunkt_Ch1
             // 
@@ -692,6 +731,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompEndpunkt_Ch1.TabIndex = 538;
             this.btn_Write_TempKompEndpunkt_Ch1.Text = "Write";
             this.btn_Write_TempKompEndpunkt_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompEndpunkt_Ch1.Click += new System.EventHandler(this.btn_Write_TempKompEndpunkt_Ch1_Click);
             // 
             // cb_TempKompEndpunkt_Ch1_SW
             // 
@@ -701,6 +741,7 @@ namespace MARS_Tool
             this.cb_TempKompEndpunkt_Ch1_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompEndpunkt_Ch1_SW.TabIndex = 537;
             this.cb_TempKompEndpunkt_Ch1_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompEndpunkt_Ch1_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompEndpunkt_Ch1_SW_CheckedChanged);
             // 
             // btn_Read_TempKompNullpunkt_Ch1
             // 
@@ -711,6 +752,7 @@ namespace MARS_Tool
             this.btn_Read_TempKompNullpunkt_Ch1.TabIndex = 536;
             this.btn_Read_TempKompNullpunkt_Ch1.Text = "Read";
             this.btn_Read_TempKompNullpunkt_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Read_TempKompNullpunkt_Ch1.Click += new System.EventHandler(this.btn_Read_TempKompNullpunkt_Ch1_Click);
             // 
             // btn_Write_TempKompNullpunkt_Ch1
             // 
@@ -722,6 +764,7 @@ namespace MARS_Tool
             this.btn_Write_TempKompNullpunkt_Ch1.TabIndex = 535;
             this.btn_Write_TempKompNullpunkt_Ch1.Text = "Write";
             this.btn_Write_TempKompNullpunkt_Ch1.UseVisualStyleBackColor = true;
+            this.btn_Write_TempKompNullpunkt_Ch1.Click += new System.EventHandler(this.btn_Write_TempKompNullpunkt_Ch1_Click);
             // 
             // cb_TempKompNullpunkt_Ch1_SW
             // 
@@ -731,6 +774,7 @@ namespace MARS_Tool
             this.cb_TempKompNullpunkt_Ch1_SW.Size = new System.Drawing.Size(15, 14);
             this.cb_TempKompNullpunkt_Ch1_SW.TabIndex = 534;
             this.cb_TempKompNullpunkt_Ch1_SW.UseVisualStyleBackColor = true;
+            this.cb_TempKompNullpunkt_Ch1_SW.CheckedChanged += new System.EventHandler(this.cb_TempKompNullpunkt_Ch1_SW_CheckedChanged);
             // 
             // label152
             // 

@@ -51,6 +51,7 @@ namespace MARS_Tool
 			this.cb_Modulation_Ch4.Size = new System.Drawing.Size(15, 14);
 			this.cb_Modulation_Ch4.TabIndex = 289;
 			this.cb_Modulation_Ch4.UseVisualStyleBackColor = true;
+			this.cb_Modulation_Ch4.CheckedChanged += new System.EventHandler(this.cb_Modulation_Ch4_CheckedChanged);
 			this.btn_Color_Modulation_Ch4.BackColor = System.Drawing.Color.Blue;
 			this.btn_Color_Modulation_Ch4.Location = new System.Drawing.Point(393, 153);
 			this.btn_Color_Modulation_Ch4.Name = "btn_Color_Modulation_Ch4";
@@ -58,6 +59,7 @@ namespace MARS_Tool
 			this.btn_Color_Modulation_Ch4.TabIndex = 292;
 			this.btn_Color_Modulation_Ch4.Text = ".";
 			this.btn_Color_Modulation_Ch4.UseVisualStyleBackColor = false;
+			this.btn_Color_Modulation_Ch4.Click += new System.EventHandler(this.btn_Color_Modulation_Ch4_Click);
 			this.nud_Modulation_Ch4.Location = new System.Drawing.Point(414, 156);
 			this.nud_Modulation_Ch4.Maximum = new decimal(new int[] {
 			10,
@@ -126,12 +128,14 @@ namespace MARS_Tool
 			this.btn_Color_Modulation_Ch3.TabIndex = 285;
 			this.btn_Color_Modulation_Ch3.Text = ".";
 			this.btn_Color_Modulation_Ch3.UseVisualStyleBackColor = false;
+			this.btn_Color_Modulation_Ch3.Click += new System.EventHandler(this.btn_Color_Modulation_Ch3_Click);
 			this.cb_Modulation_Ch3.AutoSize = true;
 			this.cb_Modulation_Ch3.Location = new System.Drawing.Point(39, 123);
 			this.cb_Modulation_Ch3.Name = "cb_Modulation_Ch3";
 			this.cb_Modulation_Ch3.Size = new System.Drawing.Size(15, 14);
 			this.cb_Modulation_Ch3.TabIndex = 282;
 			this.cb_Modulation_Ch3.UseVisualStyleBackColor = true;
+			this.cb_Modulation_Ch3.CheckedChanged += new System.EventHandler(this.cb_Modulation_Ch3_CheckedChanged);
 			this.lbl_Modulation_Ch3.AutoSize = true;
 			this.lbl_Modulation_Ch3.Location = new System.Drawing.Point(229, 123);
 			this.lbl_Modulation_Ch3.Name = "lbl_Modulation_Ch3";
@@ -149,6 +153,7 @@ namespace MARS_Tool
 			this.cb_Modulation_Ch2.Size = new System.Drawing.Size(15, 14);
 			this.cb_Modulation_Ch2.TabIndex = 275;
 			this.cb_Modulation_Ch2.UseVisualStyleBackColor = true;
+			this.cb_Modulation_Ch2.CheckedChanged += new System.EventHandler(this.cb_Modulation_Ch2_CheckedChanged);
 			this.lbl_Modulation_Ch2.AutoSize = true;
 			this.lbl_Modulation_Ch2.Location = new System.Drawing.Point(229, 87);
 			this.lbl_Modulation_Ch2.Name = "lbl_Modulation_Ch2";
@@ -162,6 +167,7 @@ namespace MARS_Tool
 			this.btn_Color_Modulation_Ch2.TabIndex = 278;
 			this.btn_Color_Modulation_Ch2.Text = ".";
 			this.btn_Color_Modulation_Ch2.UseVisualStyleBackColor = false;
+			this.btn_Color_Modulation_Ch2.Click += new System.EventHandler(this.btn_Color_Modulation_Ch2_Click);
 			this.nud_Modulation_Ch2.Location = new System.Drawing.Point(414, 85);
 			this.nud_Modulation_Ch2.Maximum = new decimal(new int[] {
 			10,
@@ -201,6 +207,7 @@ namespace MARS_Tool
 			this.cb_Modulation_Ch1.Size = new System.Drawing.Size(15, 14);
 			this.cb_Modulation_Ch1.TabIndex = 263;
 			this.cb_Modulation_Ch1.UseVisualStyleBackColor = true;
+			this.cb_Modulation_Ch1.CheckedChanged += new System.EventHandler(this.cb_Modulation_Ch1_CheckedChanged);
 			this.lbl_Modulation_Ch1.AutoSize = true;
 			this.lbl_Modulation_Ch1.Location = new System.Drawing.Point(229, 51);
 			this.lbl_Modulation_Ch1.Name = "lbl_Modulation_Ch1";
@@ -214,6 +221,7 @@ namespace MARS_Tool
 			this.btn_Color_Modulation_Ch1.TabIndex = 266;
 			this.btn_Color_Modulation_Ch1.Text = ".";
 			this.btn_Color_Modulation_Ch1.UseVisualStyleBackColor = false;
+			this.btn_Color_Modulation_Ch1.Click += new System.EventHandler(this.btn_Color_Modulation_Ch1_Click);
 			this.nud_Modulation_Ch1.Location = new System.Drawing.Point(414, 48);
 			this.nud_Modulation_Ch1.Maximum = new decimal(new int[] {
 			10,
@@ -490,6 +498,7 @@ namespace MARS_Tool
 			this.btn_Read_EnableLin_Ch4.TabIndex = 649;
 			this.btn_Read_EnableLin_Ch4.Text = "Read";
 			this.btn_Read_EnableLin_Ch4.UseVisualStyleBackColor = true;
+			this.btn_Read_EnableLin_Ch4.Click += new System.EventHandler(this.btn_Read_EnableLin_Ch4_Click);
 			this.btn_Write_EnableLin_Ch4.Enabled = false;
 			this.btn_Write_EnableLin_Ch4.Location = new System.Drawing.Point(866, 346);
 			this.btn_Write_EnableLin_Ch4.Margin = new System.Windows.Forms.Padding(2);
@@ -498,6 +507,7 @@ namespace MARS_Tool
 			this.btn_Write_EnableLin_Ch4.TabIndex = 648;
 			this.btn_Write_EnableLin_Ch4.Text = "Write";
 			this.btn_Write_EnableLin_Ch4.UseVisualStyleBackColor = true;
+			this.btn_Write_EnableLin_Ch4.Click += new System.EventHandler(this.btn_Write_EnableLin_Ch4_Click);
 			this.tb_Pressure_Corr_Ch4_2.Location = new System.Drawing.Point(810, 319);
 			this.tb_Pressure_Corr_Ch4_2.Name = "tb_Pressure_Corr_Ch4_2";
 			this.tb_Pressure_Corr_Ch4_2.Size = new System.Drawing.Size(50, 20);
@@ -639,6 +649,7 @@ namespace MARS_Tool
 			this.btn_Read_EnableLin_Ch3.TabIndex = 618;
 			this.btn_Read_EnableLin_Ch3.Text = "Read";
 			this.btn_Read_EnableLin_Ch3.UseVisualStyleBackColor = true;
+			this.btn_Read_EnableLin_Ch3.Click += new System.EventHandler(this.btn_Read_EnableLin_Ch3_Click);
 			this.btn_Write_EnableLin_Ch3.Enabled = false;
 			this.btn_Write_EnableLin_Ch3.Location = new System.Drawing.Point(866, 157);
 			this.btn_Write_EnableLin_Ch3.Margin = new System.Windows.Forms.Padding(2);
@@ -647,6 +658,7 @@ namespace MARS_Tool
 			this.btn_Write_EnableLin_Ch3.TabIndex = 617;
 			this.btn_Write_EnableLin_Ch3.Text = "Write";
 			this.btn_Write_EnableLin_Ch3.UseVisualStyleBackColor = true;
+			this.btn_Write_EnableLin_Ch3.Click += new System.EventHandler(this.btn_Write_EnableLin_Ch3_Click);
 			this.tb_Cross_Correction_Ch4_to_Ch3_3.Location = new System.Drawing.Point(807, 133);
 			this.tb_Cross_Correction_Ch4_to_Ch3_3.Name = "tb_Cross_Correction_Ch4_to_Ch3_3";
 			this.tb_Cross_Correction_Ch4_to_Ch3_3.Size = new System.Drawing.Size(50, 20);

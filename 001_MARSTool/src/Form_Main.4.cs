@@ -21,6 +21,8 @@ namespace MARS_Tool
                     // The sector byte is copied in before every send, so the analyser always uses
                     // the form's current value.
                     objMAS.Sektorbyte = _Sektorbyte;
+                    // Commands the Data Panel put into qCmd go to the analyser queue first.
+                    while (qCmd.Count > 0) Enqueue(qCmd.Dequeue());
                     objMAS.QueueSend();
                 }
             }

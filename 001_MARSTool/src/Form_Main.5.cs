@@ -604,7 +604,7 @@ namespace MARS_Tool
               // Only over the RS232 link, and only once a serial number is known, the raw decimal
               // string is passed to the top-level Form_Controller. This code requires the parent's
               // top-level control to be that type.
-              if (objMAS.Type == (int)MultiAnalyserComType.RS232)
+              if (objMAS.Type == (int)NS_MultiAnalyserCom.MultiAnalyserComType.RS232)
               {
 
 
