@@ -360,13 +360,14 @@ namespace NS_MultiAnalyserCom
         /// </summary>
         private void CANReadThreadFunc()
         {
-            uint iBuffer;
+            UInt64 iBuffer;
             TPCANStatus stsResult;
 
-            // Sets the handle of the Receive-Event.
+            // Sets the handle of the Receive-Event, in full: on 64-bit systems it does not fit
+            // in 32 bits.
             //
-            iBuffer = Convert.ToUInt32(_m_ReceiveEvent.SafeWaitHandle.DangerousGetHandle().ToInt32());
-            stsResult = PCANBasic.SetValue(_m_PcanHandle, TPCANParameter.PCAN_RECEIVE_EVENT, ref iBuffer, sizeof(UInt32));
+            iBuffer = (UInt64)_m_ReceiveEvent.SafeWaitHandle.DangerousGetHandle().ToInt64();
+            stsResult = PCANBasic.SetValue(_m_PcanHandle, TPCANParameter.PCAN_RECEIVE_EVENT, ref iBuffer, sizeof(UInt64));
 
             // If it fails, a error message is shown
             //
@@ -582,10 +583,10 @@ namespace NS_MultiAnalyserCom
                                     }
                                 }
                             }
-                            // Broadcast replies skip the command and frame check. Every frame on
-                            // the reply ID is decoded and reported, and the command stays active
-                            // until the 2000 ms limit so that several answers can come in.
-                            if (ActiveCmd.Broadcast == true)
+                            // Broadcast replies that don't echo the command and frame skip that
+                            // check: each is decoded and reported once, and the command stays
+                            // active until the 2000 ms limit so that several answers can come in.
+                            else if (ActiveCmd.Broadcast == true)
                             {
                                 CANMsg.DATA.CopyTo(ActiveCmd.InBuffer, 0);
 
