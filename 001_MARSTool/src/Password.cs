@@ -22,9 +22,13 @@ namespace MARS_Tool
             set { _objXMLSettings = value; }
         }
 
+        /// <summary>
+        /// The word typed. An empty box gives null, which matches no stored password, so a
+        /// settings file without password entries lets nobody in.
+        /// </summary>
         public string Passwordtext
         {
-            get { return tb_Password.Text; }
+            get { return tb_Password.Text == "" ? null : tb_Password.Text; }
         }
 
         public Password()
