@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using XML_ParameterFile;
 
 namespace MARS_Tool.Tests
 {
@@ -60,6 +61,35 @@ namespace MARS_Tool.Tests
         public void Dispose()
         {
             _timer.Dispose();
+        }
+
+        /// <summary>
+        /// Puts the stand-in analysers back to their defaults (all on receive ID 0x300), so a test
+        /// starts on a fresh bus.
+        /// </summary>
+        public static void ResetAnalysers()
+        {
+            typeof(Peak.Can.Basic.PCANBasic).Assembly.GetType("Peak.Can.Basic.StandInAnalyser").GetField("_all", Any).SetValue(null, null);
+        }
+
+        /// <summary>The controller window as Main opens it, with the settings file that ships beside the program.</summary>
+        public static Form_Controller StartController()
+        {
+            XML_Parameter settings = new XML_Parameter("MARS_Tool.xml");
+            settings.LoadXML();
+            Form_Controller c = new Form_Controller(settings);
+            c.Show();
+            Pump(100);
+            return c;
+        }
+
+        /// <summary>" Scan" on a fresh bus (job 2): returns the pages it opened, one per analyser.</summary>
+        public static List<Form_Main> Scan(Form_Controller c)
+        {
+            ResetAnalysers();
+            Click(Get<Button>(c, "btn_ScanSerials"));
+            Pump(100);
+            return Get<List<Form_Main>>(c, "FormMainList");
         }
 
         /// <summary>A field of the form (controls too, also those on removed tab pages).</summary>
