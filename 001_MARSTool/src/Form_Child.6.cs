@@ -337,9 +337,9 @@ namespace MARS_Tool
             this.tb_Cross_Correction_Ch4_to_Ch3.Text = _objXMLSettings.GetParameterValue("Cross_Correction_Ch4_to_Ch3");
 
             // An empty value skips this line and keeps the designer's default selection. Otherwise
-            // the value must be 0 to 255 and a valid index, or byte.Parse or the SelectedIndex
-            // setter throws.
-            if (_objXMLSettings.GetParameterValue("CAN_Protocol_Type") != "") this.cob_CAN_Protocol_Type.SelectedIndex = byte.Parse(_objXMLSettings.GetParameterValue("CAN_Protocol_Type"));
+            // the value must be a valid index or -1 (no selection, as Form_Main saves it), or
+            // int.Parse or the SelectedIndex setter throws.
+            if (_objXMLSettings.GetParameterValue("CAN_Protocol_Type") != "") this.cob_CAN_Protocol_Type.SelectedIndex = int.Parse(_objXMLSettings.GetParameterValue("CAN_Protocol_Type"));
             // int.Parse accepts negatives here, so a stored "-1" clears the selection instead of
             // being skipped as on line 278.
             if (_objXMLSettings.GetParameterValue("ZaldeTix_CAN_Protocol_Type") != "") { var x = int.Parse(_objXMLSettings.GetParameterValue("ZaldeTix_CAN_Protocol_Type")); this.cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = x; }

@@ -447,7 +447,6 @@ namespace MARS_Tool
             this.btn_AddChild.Size = new System.Drawing.Size(65, 23);
             this.btn_AddChild.TabIndex = 246;
             this.btn_AddChild.Text = "Add Child";
-            this.btn_AddChild.Visible = false;
             this.btn_AddChild.Click += new System.EventHandler(this.btn_AddChild_Click);
             // 
             // timer_CSV_Copy
