@@ -15,6 +15,11 @@ namespace MARS_Tool.Tests
     /// </summary>
     public class MultiAnalyserCanTests
     {
+        public MultiAnalyserCanTests()
+        {
+            Ui.ResetAnalysers();
+        }
+
         private static readonly string[] Serials = (Environment.GetEnvironmentVariable("MARS_STANDIN_SERIALS") ?? "21001,21002").Split(',');
 
         // Sends one command on a new connection, with the IDs set as the program sets them, and

@@ -24,10 +24,9 @@ namespace MARS_Tool
 			switch (tabControl_Fit.SelectedTab.Name)
 			{
 				case "tabPageCh1":
-					// Commas are replaced with periods before parsing with the current culture.
-					// Under a culture that uses a comma as the decimal separator, "1,5" becomes
-					// "1.5", which may not parse as intended.
-					if (double.TryParse(cmd_Modulation_Ch1.Result.Replace(",", "."), out dcompare))
+					// Commas are replaced with periods and the text is parsed with the invariant
+					// culture, so "1,5" (current culture on CAN, RS232 always) and "1.5" give 1.5.
+					if (double.TryParse(cmd_Modulation_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out dcompare))
 					{
 						Return = string.Format("{0:F5}", dcompare);
 					}
@@ -37,7 +36,7 @@ namespace MARS_Tool
 					}
 					break;
 				case "tabPageCh2":
-					if (double.TryParse(cmd_Modulation_Ch2.Result.Replace(",", "."), out dcompare))
+					if (double.TryParse(cmd_Modulation_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out dcompare))
 					{
 						Return = string.Format("{0:F5}", dcompare);
 					}
@@ -47,7 +46,7 @@ namespace MARS_Tool
 					}
 					break;
 				case "tabPageCh3":
-					if (double.TryParse(cmd_Modulation_Ch3.Result.Replace(",", "."), out dcompare))
+					if (double.TryParse(cmd_Modulation_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out dcompare))
 					{
 						Return = string.Format("{0:F5}", dcompare);
 					}
@@ -57,7 +56,7 @@ namespace MARS_Tool
 					}
 					break;
 				case "tabPageCh4":
-					if (double.TryParse(cmd_Modulation_Ch4.Result.Replace(",", "."), out dcompare))
+					if (double.TryParse(cmd_Modulation_Ch4.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out dcompare))
 					{
 						Return = string.Format("{0:F5}", dcompare);
 					}
