@@ -374,6 +374,18 @@ namespace MARS_Tool
 
         private void btn_Write_LED1_CURRENT_Click(object sender, EventArgs e)
         {
+            UInt16 dw;
+            if (!UInt16.TryParse(tb_LED1_CURRENT.Text, out dw))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_LED1_Current.Writecmd = true;
+                cmd_LED1_Current.Value = dw;
+                Enqueue(cmd_LED1_Current);
+                QueueSend();
+            }
         }
 
         private void btn_Read_LED2_PWM_Click(object sender, EventArgs e)
@@ -386,6 +398,18 @@ namespace MARS_Tool
 
         private void btn_Write_LED2_PWM_Click(object sender, EventArgs e)
         {
+            UInt16 dw;
+            if (!UInt16.TryParse(tb_LED2_PWM.Text, out dw))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_LED2_PWM.Writecmd = true;
+                cmd_LED2_PWM.Value = dw;
+                Enqueue(cmd_LED2_PWM);
+                QueueSend();
+            }
         }
 
         private void btn_Read_LED2_CURRENT_Click(object sender, EventArgs e)
@@ -398,6 +422,18 @@ namespace MARS_Tool
 
         private void btn_Write_LED2_CURRENT_Click(object sender, EventArgs e)
         {
+            UInt16 dw;
+            if (!UInt16.TryParse(tb_LED2_CURRENT.Text, out dw))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_LED2_Current.Writecmd = true;
+                cmd_LED2_Current.Value = dw;
+                Enqueue(cmd_LED2_Current);
+                QueueSend();
+            }
         }
 
         private void btn_Read_IR_Source_Click(object sender, EventArgs e)
@@ -552,6 +588,18 @@ namespace MARS_Tool
         #region Filterdepth
         private void btn_Write_FD_Ref_Ch1_Click(object sender, EventArgs e)
         {
+            byte value;
+            if (!byte.TryParse(tb_FD_Ref_Ch1.Text, out value))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_FilterDepth_Ref_Ch1.Writecmd = true;
+                cmd_FilterDepth_Ref_Ch1.Value = value;
+                Enqueue(cmd_FilterDepth_Ref_Ch1);
+                QueueSend();
+            }
         }
 
         /// <summary>
@@ -568,6 +616,18 @@ namespace MARS_Tool
 
         private void btn_Write_FD_Sens_Ch1_Click(object sender, EventArgs e)
         {
+            byte value;
+            if (!byte.TryParse(tb_FD_Sens_Ch1.Text, out value))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_FilterDepth_Sens_Ch1.Writecmd = true;
+                cmd_FilterDepth_Sens_Ch1.Value = value;
+                Enqueue(cmd_FilterDepth_Sens_Ch1);
+                QueueSend();
+            }
         }
 
         private void btn_Read_FD_Sens_Ch1_Click(object sender, EventArgs e)
@@ -580,6 +640,18 @@ namespace MARS_Tool
 
         private void btn_Write_FD_Ref_Ch2_Click(object sender, EventArgs e)
         {
+            byte value;
+            if (!byte.TryParse(tb_FD_Ref_Ch2.Text, out value))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_FilterDepth_Ref_Ch2.Writecmd = true;
+                cmd_FilterDepth_Ref_Ch2.Value = value;
+                Enqueue(cmd_FilterDepth_Ref_Ch2);
+                QueueSend();
+            }
         }
 
         private void btn_Read_FD_Ref_Ch2_Click(object sender, EventArgs e)
@@ -592,6 +664,18 @@ namespace MARS_Tool
 
         private void btn_Write_FD_Sens_Ch2_Click(object sender, EventArgs e)
         {
+            byte value;
+            if (!byte.TryParse(tb_FD_Sens_Ch2.Text, out value))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+            }
+            else
+            {
+                cmd_FilterDepth_Sens_Ch2.Writecmd = true;
+                cmd_FilterDepth_Sens_Ch2.Value = value;
+                Enqueue(cmd_FilterDepth_Sens_Ch2);
+                QueueSend();
+            }
         }
 
         private void btn_Read_FD_Sens_Ch2_Click(object sender, EventArgs e)

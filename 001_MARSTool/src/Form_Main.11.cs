@@ -189,7 +189,7 @@ namespace MARS_Tool
             Enqueue(cmd_Status_Byte);
 
             /* PAGE 3 */
-            cob_CAN_Protocol_Type.SelectedIndex = 0;
+            cob_CAN_Protocol_Type.SelectedIndex = -1;
             cob_CAN_Protocol_Type.Text = "?";
             cmd_CAN_Protocol_Type.ReadCmd = true;
             Enqueue(cmd_CAN_Protocol_Type);
@@ -446,13 +446,13 @@ namespace MARS_Tool
             Enqueue(cmd_IR_Detector_Type);
             QueueSend();
 
-            cob_TC_SENS_CH.SelectedIndex = 0;
+            cob_TC_SENS_CH.SelectedIndex = -1;
             cob_TC_SENS_CH.Text = "?";
             cmd_TC_SENS_CH.ReadCmd = true;
             Enqueue(cmd_TC_SENS_CH);
             QueueSend();
 
-            cob_TC_IR_CH.SelectedIndex = 0;
+            cob_TC_IR_CH.SelectedIndex = -1;
             cob_TC_IR_CH.Text = "?";
             cmd_TC_IR_CH.ReadCmd = true;
             Enqueue(cmd_TC_IR_CH);

@@ -506,8 +506,9 @@ namespace MARS_Tool
             this.cmd_Pressure_Reference_Ch4.ReadCmd = true;
             this.Enqueue(this.cmd_Pressure_Reference_Ch4);
             // Same order as for the detector type: the index is set first and the "?" text second,
-            // so the placeholder is what stays visible.
-            this.cob_CAN_Protocol_Type.SelectedIndex = 0;
+            // so the placeholder is what stays visible. -1, not 0: the answer 0 must still change
+            // the selection.
+            this.cob_CAN_Protocol_Type.SelectedIndex = -1;
             this.cob_CAN_Protocol_Type.Text = "?";
             this.cmd_CAN_Protocol_Type.ReadCmd = true;
             this.Enqueue(this.cmd_CAN_Protocol_Type);
@@ -526,13 +527,13 @@ namespace MARS_Tool
             this.tb_Offset_Temp_Ch4.Text = "?";
             this.cmd_Temperature_Offset_Ch4.ReadCmd = true;
             this.Enqueue(this.cmd_Temperature_Offset_Ch4);
-            // Both temperature-compensation channel selectors are reset to index 0 first and then
-            // given "?" text, in the same order as the other combo boxes.
-            this.cob_TC_SENS_CH.SelectedIndex = 0;
+            // Both temperature-compensation channel selectors are cleared first and then given "?"
+            // text, in the same order as the other combo boxes.
+            this.cob_TC_SENS_CH.SelectedIndex = -1;
             this.cob_TC_SENS_CH.Text = "?";
             this.cmd_TC_SENS_CH.ReadCmd = true;
             this.Enqueue(this.cmd_TC_SENS_CH);
-            this.cob_TC_IR_CH.SelectedIndex = 0;
+            this.cob_TC_IR_CH.SelectedIndex = -1;
             this.cob_TC_IR_CH.Text = "?";
             this.cmd_TC_IR_CH.ReadCmd = true;
             this.Enqueue(this.cmd_TC_IR_CH);

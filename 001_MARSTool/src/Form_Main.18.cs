@@ -170,17 +170,18 @@ namespace MARS_Tool
 			cmd_IR_Detector_Type.ReadCmd = true;
 			Enqueue(cmd_IR_Detector_Type);
 			
-			cob_CAN_Protocol_Type.SelectedIndex = 0;
+			// -1, not 0: the answer 0 (or 1 for the TC channels) must still change the selection.
+			cob_CAN_Protocol_Type.SelectedIndex = -1;
 			cob_CAN_Protocol_Type.Text = "?";
 			cmd_CAN_Protocol_Type.ReadCmd = true;
 			Enqueue(cmd_CAN_Protocol_Type);
 			
-			cob_TC_SENS_CH.SelectedIndex = 0;
+			cob_TC_SENS_CH.SelectedIndex = -1;
 			cob_TC_SENS_CH.Text = "?";
 			cmd_TC_SENS_CH.ReadCmd = true;
 			Enqueue(cmd_TC_SENS_CH);
 			
-			cob_TC_IR_CH.SelectedIndex = 0;
+			cob_TC_IR_CH.SelectedIndex = -1;
 			cob_TC_IR_CH.Text = "?";
 			cmd_TC_IR_CH.ReadCmd = true;
 			Enqueue(cmd_TC_IR_CH);

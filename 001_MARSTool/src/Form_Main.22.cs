@@ -19,12 +19,12 @@ namespace MARS_Tool
     {
         #region External Commands
         /// <summary>
-        /// Clears the combo to index 0 with "?" text so a stale value is not mistaken for the
-        /// device's answer until the response handler fills it in.
+        /// Clears the combo (no index, so the answer 0 still changes it) with "?" text so a stale
+        /// value is not mistaken for the device's answer until the response handler fills it in.
         /// </summary>
         private void btn_Read_CAN_Proto_Type_Click(object sender, EventArgs e)
         {
-            cob_CAN_Protocol_Type.SelectedIndex = 0;
+            cob_CAN_Protocol_Type.SelectedIndex = -1;
             cob_CAN_Protocol_Type.Text = "?";
             cmd_CAN_Protocol_Type.ReadCmd = true;
             Enqueue(cmd_CAN_Protocol_Type);
@@ -374,14 +374,27 @@ namespace MARS_Tool
         #endregion
 
         #region FlowPath
+        // As in Form_Child: a whole number 0..255.
         private void btn_write_gas_path_no_Click(object sender, EventArgs e)
         {
-
+            byte pathno;
+            if (!byte.TryParse(tb_gas_path_no.Text, out pathno))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
+            cmd_Gas_Path_No.Writecmd = true;
+            cmd_Gas_Path_No.Value = pathno;
+            Enqueue(cmd_Gas_Path_No);
+            QueueSend();
         }
 
         private void btn_read_gas_path_no_Click(object sender, EventArgs e)
         {
-
+            tb_gas_path_no.Text = "?";
+            cmd_Gas_Path_No.ReadCmd = true;
+            Enqueue(cmd_Gas_Path_No);
+            QueueSend();
         }
 
         #endregion
@@ -389,14 +402,35 @@ namespace MARS_Tool
 
         #region CAN
 
+        // As in Form_Child: the CAN protocol type, which shares the device's slot, is read back
+        // after the write.
         private void btn_Write_ZaldeTix_CAN_Proto_Type_Click(object sender, EventArgs e)
         {
+            if (cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex == -1)
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
+            cmd_ZaldeTix_CAN_Protocol_Type.Writecmd = true;
+            cmd_ZaldeTix_CAN_Protocol_Type.Value = (byte)cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex;
+            Enqueue(cmd_ZaldeTix_CAN_Protocol_Type);
+            QueueSend();
 
+            cob_CAN_Protocol_Type.SelectedIndex = -1;
+            cob_CAN_Protocol_Type.Text = "?";
+            cmd_CAN_Protocol_Type.ReadCmd = true;
+            Enqueue(cmd_CAN_Protocol_Type);
+            QueueSend();
         }
 
         private void btn_Read_ZaldeTix_CAN_Proto_Type_Click(object sender, EventArgs e)
         {
-
+            // -1, not 0 as in Form_Child: the answer 0 ("none") must still change the selection.
+            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = -1;
+            cob_ZaldeTix_CAN_Protocol_Type.Text = "?";
+            cmd_ZaldeTix_CAN_Protocol_Type.ReadCmd = true;
+            Enqueue(cmd_ZaldeTix_CAN_Protocol_Type);
+            QueueSend();
         }
         #endregion
 
@@ -872,7 +906,8 @@ namespace MARS_Tool
 
         private void btn_Read_SET_RS232_Type_Click(object sender, EventArgs e)
         {
-            cob_SET_RS232_Type.SelectedIndex = 0;
+            // -1, not 0: the answer for the first entry must still change the selection.
+            cob_SET_RS232_Type.SelectedIndex = -1;
             cob_SET_RS232_Type.Text = "?";
             cmd_SET_RS232_Type.ReadCmd = true;
             Enqueue(cmd_SET_RS232_Type);

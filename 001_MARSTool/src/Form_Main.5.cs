@@ -592,13 +592,15 @@ namespace MARS_Tool
 
 
           // The same reply is shown a second time as three-digit lowercase hex, so 291 appears as
-          // "123". A reply that is not a UInt32 leaves this field unchanged.
+          // "123". A reply that is not a UInt32 leaves this field unchanged, and so does the echo
+          // of a write: the analyser takes a new receive ID only at its reset, after which the
+          // writer sets this field itself (btn_Write_CAN_ID_REC_Click, SetNewREC).
           if (tb_CANID.InvokeRequired)
             tb_CANID.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), CMD_Name, data);
           else
           {
             UInt32 u32;
-            if (UInt32.TryParse(data, out u32))
+            if (cmd_CAN_ID_REC.ReadCmd && UInt32.TryParse(data, out u32))
             {
               tb_CANID.Text = u32.ToString("x3");
               // Only over the RS232 link, and only once a serial number is known, the raw decimal
@@ -1522,6 +1524,13 @@ namespace MARS_Tool
             cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = byte.Parse(data);
           break;
 
+        case "Gas_Path_No":
+          if (tb_gas_path_no.InvokeRequired)
+            tb_gas_path_no.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), CMD_Name, data);
+          else
+            tb_gas_path_no.Text = data;
+          break;
+
         case "CAN_Termination":
           if (cb_CAN_Termination.InvokeRequired)
             cb_CAN_Termination.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), CMD_Name, data);
@@ -1652,11 +1661,11 @@ namespace MARS_Tool
             cob_SET_RS232_Type.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), CMD_Name, data);
           else
           {
-            // This follows the same rule as the protocol type: a value the list has no entry for
-            // leaves nothing selected.
-            if (cob_SET_RS232_Type.Items.Count > byte.Parse(data))
+            // The type is written as index plus one (btn_Write_SET_RS232_Type_Click); a value the
+            // list has no entry for leaves nothing selected.
+            if (cob_SET_RS232_Type.Items.Count >= byte.Parse(data))
             {
-              cob_SET_RS232_Type.SelectedIndex = byte.Parse(data);
+              cob_SET_RS232_Type.SelectedIndex = byte.Parse(data) - 1;
             }
             else
               cob_SET_RS232_Type.SelectedIndex = -1;

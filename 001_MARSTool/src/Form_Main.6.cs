@@ -173,6 +173,9 @@ namespace MARS_Tool
           this.cmd_CAN_ID_REC.Broadcast = true;
           Enqueue(cmd_CAN_ID_REC);
           QueueSend();
+          // The command object is reused by the page's own reads and writes, which go to this
+          // device's receive ID.
+          this.cmd_CAN_ID_REC.Broadcast = false;
     }
         else
           MessageBox.Show("Serialnumber: " + _SerialNumber + " is not a valid UInt16", Application.ProductName + "_"
@@ -222,6 +225,10 @@ namespace MARS_Tool
         Enqueue(cmd_System_Reset);
 
         QueueSend();
+        // The page's own reads and writes of these command objects go to the device's receive ID.
+        this.cmd_CAN_ID_REC.Broadcast = false;
+        this.cmd_CAN_ID_TRA.Broadcast = false;
+        this.cmd_System_Reset.Broadcast = false;
 
         // Shown as three hex digits, e.g. 512 becomes "200".
         tb_CANID.Text = newRec.ToString("x3");
