@@ -50,7 +50,7 @@ namespace MARS_Tool
             // tab.
             tabControlMARS.TabPages.Clear();
             tabControlMARS.TabPages.Add("SerialConnect");
-            Form_Main f = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[0] };
+            Form_Main f = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[0], Dock = DockStyle.Fill, AutoSize = false };
             f.MAS_Serial = true;
             f.Show();
             f.SerialConection();
@@ -216,7 +216,7 @@ namespace MARS_Tool
                                 tabControlMARS.TabPages.Add(tabPage);
 
                                 // The page just added is the last one, so Count - 1 addresses it.
-                                Form_Main f = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[tabControlMARS.TabPages.Count - 1] };
+                                Form_Main f = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[tabControlMARS.TabPages.Count - 1], Dock = DockStyle.Fill, AutoSize = false };
                                 f.MAS_CAN_Instance = objMAS;
                                 f.Show();
                                 f.Activate();
@@ -428,7 +428,7 @@ namespace MARS_Tool
             // Rebuilds the SerialConnect tab the same way Form_Controller_Load does.
             tabControlMARS.TabPages.Clear();
             tabControlMARS.TabPages.Add("SerialConnect");
-            Form_Main fSerial = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[0] };
+            Form_Main fSerial = new Form_Main(_objXMLSettings) { TopLevel = false, Parent = tabControlMARS.TabPages[0], Dock = DockStyle.Fill, AutoSize = false };
             fSerial.MAS_Serial = true;
             fSerial.Show();
             fSerial.SerialConection();
