@@ -24,14 +24,8 @@ namespace MARS_Tool.Tests
         // the first click disables, the second asks for the password.
         static Form_Main Open(Ui ui, Form_Controller c)
         {
-            Form_Main f = Ui.Scan(c)[0];
-            Ui.Get<TabControl>(c, "tabControlMARS").SelectedTab = (TabPage)f.Parent;
-            Ui.Pump(200);
-            Button we = Ui.Get<Button>(f, "btn_WriteEnable");
-            Ui.Click(we);
-            ui.Passwords.Enqueue("Super");
-            Ui.Click(we);
-            Assert.Equal("Write disable", we.Text);
+            Form_Main f = Ui.OpenPage(c);
+            ui.EnableWrite(f);
             ui.Messages.Clear();
             return f;
         }

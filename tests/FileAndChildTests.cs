@@ -20,10 +20,7 @@ namespace MARS_Tool.Tests
         // " Scan", then the user opens the tab of the analyser.
         static Form_Main OpenPage(Form_Controller c, Ui ui, string serial)
         {
-            Form_Main page = Ui.Scan(c).Single(p => p.SerialNumber == serial);
-            TabControl tabs = Ui.Get<TabControl>(c, "tabControlMARS");
-            tabs.SelectedTab = tabs.TabPages[serial];
-            Ui.Pump(200);
+            Form_Main page = Ui.OpenPage(c, serial);
             ui.Messages.Clear();
             return page;
         }
@@ -44,18 +41,6 @@ namespace MARS_Tool.Tests
             Form_Child child = Ui.Get<List<Form_Child>>(page, "lst_FrmChilds").Single();
             Assert.Equal("21001", Ui.Get<Label>(child, "lbl_Seriennummer").Text);
             return child;
-        }
-
-        // "Write enable" with the program's default word. A page may start with a level but its
-        // buttons off; then the first click only switches writing off and the second asks.
-        static void WriteEnable(Form f, Ui ui)
-        {
-            Button b = Ui.Get<Button>(f, "btn_WriteEnable");
-            ui.Passwords.Enqueue("Super");
-            Ui.Click(b);
-            if (ui.Passwords.Count > 0)
-                Ui.Click(b);
-            Assert.Equal("Write disable", b.Text);
         }
 
         // Sends one command on the page's own connection and returns the analyser's answer.
@@ -108,7 +93,7 @@ namespace MARS_Tool.Tests
                 Assert.Equal(1.5f.ToString("F5"), saved.GetParameterValue("Linearisation_Ch1_0"));
 
                 Send(page, new Command_Linearisation_Ch1_0 { Writecmd = true, Value = 9f });
-                WriteEnable(page, ui);
+                ui.EnableWrite(page);
                 Assert.True(Ui.Get<Button>(page, "btn_LoadParameterFile").Enabled);
                 ui.Messages.Clear();
                 Ui.Click(Ui.Get<Button>(page, "btn_LoadParameterFile"));
@@ -164,7 +149,7 @@ namespace MARS_Tool.Tests
             using (Form_Controller c = Ui.StartController())
             {
                 Form_Main page = OpenPage(c, ui, "21001");
-                WriteEnable(page, ui);
+                ui.EnableWrite(page);
                 Ui.Get<TextBox>(page, "tb_ParameterFile").Text = file;
                 Send(page, new Command_Linearisation_Ch1_1 { Writecmd = true, Value = 4f });
 
@@ -197,7 +182,7 @@ namespace MARS_Tool.Tests
             using (Form_Controller c = Ui.StartController())
             using (Form_Child child = OpenChild(OpenPage(c, ui, "21001"), ui))
             {
-                WriteEnable(child, ui);
+                ui.EnableWrite(child);
                 TabControl tabs = Ui.Get<TabControl>(child, "tabControl1");
                 tabs.SelectedTab = tabs.TabPages["tabPage_Fitting"];
                 TabControl fitTabs = Ui.Get<TabControl>(child, "tabControl_Fit");
@@ -266,7 +251,7 @@ namespace MARS_Tool.Tests
             using (Form_Controller c = Ui.StartController())
             using (Form_Child child = OpenChild(OpenPage(c, ui, "21001"), ui))
             {
-                WriteEnable(child, ui);
+                ui.EnableWrite(child);
                 Button writeDate = Ui.Get<Button>(child, "btn_Write_Manufacturing_Date");
                 Assert.True(writeDate.Enabled);
                 TextBox date = Ui.Get<TextBox>(child, "tb_Manufacturing_Date");

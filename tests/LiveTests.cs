@@ -27,9 +27,7 @@ namespace MARS_Tool.Tests
         // The first analyser page of a scan, its tab selected as the user's click selects it.
         static Form_Main OpenPage(Form_Controller c)
         {
-            Form_Main page = Ui.Scan(c)[0];
-            Ui.Get<TabControl>(c, "tabControlMARS").SelectedTab = (TabPage)page.Parent;
-            Ui.Pump(100);
+            Form_Main page = Ui.OpenPage(c);
             Ui.Click(Ui.Get<Button>(page, "btn_SelectNone"));
             return page;
         }

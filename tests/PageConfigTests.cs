@@ -18,15 +18,6 @@ namespace MARS_Tool.Tests
             Ui.ResetAnalysers();
         }
 
-        // " Scan" and the tab of analyser 21001 (receive ID 0x100) shown, as the user opens it.
-        static Form_Main OpenPage(Form_Controller c)
-        {
-            Form_Main p = Ui.Scan(c)[0];
-            Ui.Get<TabControl>(c, "tabControlMARS").SelectedTab = (TabPage)p.Parent;
-            Ui.Pump(100);
-            return p;
-        }
-
         static string Text(Form_Main p, string name)
         {
             return Ui.Get<Control>(p, name).Text;
@@ -46,17 +37,6 @@ namespace MARS_Tool.Tests
             Ui.Pump(100);
         }
 
-        // Write enable with the program's own level-1 word. The scan leaves level 2 without its
-        // buttons, so the first click on a scanned tab only drops that level (see WriteEnable test).
-        static void EnableWrite(Ui ui, Form_Main p)
-        {
-            ui.Passwords.Enqueue("Super");
-            Press(p, "btn_WriteEnable");
-            if (ui.Passwords.Count > 0)
-                Press(p, "btn_WriteEnable");
-            Assert.Equal("Write disable", Text(p, "btn_WriteEnable"));
-        }
-
         static double Number(Form_Main p, string name)
         {
             return double.Parse(Text(p, name), CultureInfo.CurrentCulture);
@@ -70,7 +50,7 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
+                Form_Main p = Ui.OpenPage(c);
                 foreach (string button in new[] { "btn_Read_all", "btn_Read_all_Conf" })
                 {
                     foreach (string field in new[] { "tb_SerialNumber", "tb_CAN_ID_REC", "tb_CAN_ID_TRA", "tb_Manufacturing_Date" })
@@ -101,7 +81,7 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
+                Form_Main p = Ui.OpenPage(c);
                 Type(p, "lbl_HexCode", "0x11");
                 Assert.Equal("17", Text(p, "lbl_DezCode"));
                 Assert.Equal(1, Ui.Get<ComboBox>(p, "cob_GasType3").SelectedIndex);
@@ -127,7 +107,7 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
+                Form_Main p = Ui.OpenPage(c);
                 TabControl tabs = Ui.Get<TabControl>(p, "tabControl1");
                 TabPage config = Ui.Get<TabPage>(p, "_tabPage_ConfigPara0");
                 Button writeRec = Ui.Get<Button>(p, "btn_Write_CAN_ID_REC");
@@ -174,8 +154,8 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
-                EnableWrite(ui, p);
+                Form_Main p = Ui.OpenPage(c);
+                ui.EnableWrite(p);
                 Type(p, "tb_CAN_ID_TRA", "256");
                 Assert.Equal("0x100", Text(p, "lbl_CAN_ID_TRA_Hex"));
                 Press(p, "btn_Write_CAN_ID_TRA");
@@ -230,8 +210,8 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
-                EnableWrite(ui, p);
+                Form_Main p = Ui.OpenPage(c);
+                ui.EnableWrite(p);
                 ComboBox unit = Ui.Get<ComboBox>(p, "cob_Unit_T_interval");
                 unit.SelectedIndex = 2;
                 Assert.Equal("d", unit.Text);
@@ -273,8 +253,8 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
-                EnableWrite(ui, p);
+                Form_Main p = Ui.OpenPage(c);
+                ui.EnableWrite(p);
                 string[][] values =
                 {
                     new[] { "Alarmschwelle_IRLAMP", "77" }, new[] { "Alarmschwelle_UVLED1", "12" }, new[] { "Alarmschwelle_UVLED2", "13" },
@@ -311,8 +291,8 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
-                EnableWrite(ui, p);
+                Form_Main p = Ui.OpenPage(c);
+                ui.EnableWrite(p);
                 ComboBox preset = Ui.Get<ComboBox>(p, "cob_FD1_2_All");
                 preset.SelectedIndex = 0;
                 Assert.Equal("Slow", preset.Text);
@@ -349,7 +329,7 @@ namespace MARS_Tool.Tests
             using (Ui ui = new Ui())
             using (Form_Controller c = Ui.StartController())
             {
-                Form_Main p = OpenPage(c);
+                Form_Main p = Ui.OpenPage(c);
                 // The Read buttons of the concentrations Ch1 and Ch2 are button6 and button7.
                 Func<int, double> read = ch => { Press(p, ch == 1 ? "button6" : "button7"); return Number(p, "lbl_Concentration_Ch" + ch); };
                 Assert.True(read(1) > 0.5);

@@ -96,6 +96,35 @@ namespace MARS_Tool.Tests
             return Get<List<Form_Main>>(c, "FormMainList");
         }
 
+        /// <summary>
+        /// " Scan", then the tab of the analyser with this serial (the first one when none is
+        /// given) shown, as the user's click shows it.
+        /// </summary>
+        public static Form_Main OpenPage(Form_Controller c, string serial = null)
+        {
+            List<Form_Main> pages = Scan(c);
+            Form_Main page = serial == null ? pages[0] : pages.Single(p => p.SerialNumber == serial);
+            Get<TabControl>(c, "tabControlMARS").SelectedTab = (TabPage)page.Parent;
+            Pump(200);
+            return page;
+        }
+
+        /// <summary>
+        /// "Write enable" with the program's own level-1 word. A page may start with a level but
+        /// its buttons off; then the first click only switches writing off and the second asks.
+        /// </summary>
+        public void EnableWrite(Form f)
+        {
+            Button b = Get<Button>(f, "btn_WriteEnable");
+            Xunit.Assert.True(b.Enabled, "btn_WriteEnable is disabled");
+            Passwords.Enqueue("Super");
+            Click(b);
+            if (Passwords.Count > 0)
+                Click(b);
+            Pump(100);
+            Xunit.Assert.Equal("Write disable", b.Text);
+        }
+
         /// <summary>A field of the form (controls too, also those on removed tab pages).</summary>
         public static T Get<T>(object owner, string name)
         {
