@@ -84,6 +84,7 @@ namespace MARS_Tool.Tests
                 Assert.False(File.Exists(file));
 
                 Send(page, new Command_Linearisation_Ch1_0 { Writecmd = true, Value = 1.5f });
+                Send(page, new Command_Operating_Hours { Writecmd = true, Value = 123 });
                 name.Text = file;
                 Ui.Click(Ui.Get<Button>(page, "btn_SaveParameterFile"));
                 Assert.Equal("finished!", Ui.Get<Label>(page, "lbl_ParameterFile_fertig").Text);
@@ -93,6 +94,7 @@ namespace MARS_Tool.Tests
                 Assert.Equal(1.5f.ToString("F5"), saved.GetParameterValue("Linearisation_Ch1_0"));
 
                 Send(page, new Command_Linearisation_Ch1_0 { Writecmd = true, Value = 9f });
+                Send(page, new Command_Operating_Hours { Writecmd = true, Value = 9 });
                 ui.EnableWrite(page);
                 Assert.True(Ui.Get<Button>(page, "btn_LoadParameterFile").Enabled);
                 ui.Messages.Clear();
@@ -102,6 +104,7 @@ namespace MARS_Tool.Tests
                 Assert.Empty(ui.Messages);
                 Assert.Equal(1.5f.ToString("F5"), Read(page, new Command_Linearisation_Ch1_0()));
                 Assert.Equal(1.5f.ToString("F5"), Ui.Get<TextBox>(page, "tb_Linearisation_Ch1_0").Text);
+                Assert.Equal("123", Read(page, new Command_Operating_Hours()));
             }
             File.Delete(file);
         }
@@ -187,6 +190,22 @@ namespace MARS_Tool.Tests
                 tabs.SelectedTab = tabs.TabPages["tabPage_Fitting"];
                 TabControl fitTabs = Ui.Get<TabControl>(child, "tabControl_Fit");
                 fitTabs.SelectedTab = fitTabs.TabPages["tabPageCh1"];
+                // A points file loads into the freshly opened page.
+                string file = Path.Combine(Path.GetTempPath(), "t_points.csv");
+                File.WriteAllLines(file, new[] { "Serial;21001", "Channel;1", "0;0", "1500;1", "2500;2" });
+                ui.OtherDialog = f =>
+                {
+                    IEnumerable<Control> all(Control p) => p.Controls.Cast<Control>().SelectMany(x => all(x).Concat(new[] { x }));
+                    all(f).OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                    Ui.Click((Button)f.AcceptButton);
+                    return true;
+                };
+                ui.Messages.Clear();
+                Ui.Click(Ui.Get<Button>(child, "btn_ReadFitPoints_Ch1"));
+                Assert.Empty(ui.Messages);
+                Assert.Equal(new[] { 0d, 1500, 2500 }, Ui.Get<DataTable>(child, "_valueTable_Ch1").Rows.Cast<DataRow>().Select(r => (double)r["Konzentration"]));
+                Assert.Equal("2500", Ui.Get<TextBox>(child, "tb_FitMaximum_Ch1").Text);
+
                 Ui.Get<TextBox>(child, "tb_FitMinimum_Ch1").Text = "1000";
                 Ui.Get<TextBox>(child, "tb_FitMaximum_Ch1").Text = "3000";
                 Ui.Get<TextBox>(child, "tb_FitPointsCount_Ch1").Text = "3";
@@ -239,6 +258,7 @@ namespace MARS_Tool.Tests
                              lines.SkipWhile(l => l != "Konzentration;Messwert").Skip(1));
             }
             File.Delete(report);
+            File.Delete(Path.Combine(Path.GetTempPath(), "t_points.csv"));
         }
 
         // Job 35: production data in Form_Child: an impossible date is refused and not written;

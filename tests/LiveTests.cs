@@ -268,6 +268,10 @@ namespace MARS_Tool.Tests
                 Ui.Click(Ui.Get<Button>(fair, "btn_ZeroDetektor2"));
                 Assert.True(Ui.WaitFor(() => Math.Abs(double.Parse(q2Value.Text.Split(' ')[0], CultureInfo.CurrentCulture)) < 0.05, 3000), q2Value.Text);
 
+                Ui.Get<ComboBox>(fair, "cob_Q3").SelectedItem = "Modulation_Ch3";
+                Label q3Value = Ui.Get<Label>(fair, "lbl_Q3_Value");
+                Assert.True(Ui.WaitFor(() => double.TryParse(q3Value.Text, out double m) && m > 0.05, 2500), q3Value.Text);
+
                 Ui.Click(Ui.Get<Button>(fair, "btn_Close"));
                 Assert.Null(Ui.Get<Form_Fair>(page, "frm_Fair"));
                 Ui.Click(Ui.Get<Button>(page, "btn_Cyclicread"));

@@ -654,7 +654,7 @@ namespace MARS_Tool
       // The tables are created only once and kept across tab switches, so loaded or entered points
       // survive leaving the page. Both columns are Double, which is what the Convert.ToSingle
       // calls in the fit handlers read.
-      if (_valueTable_Ch1 == null)
+      if (_valueTable_Ch1.Columns.Count == 0)
       {
         _valueTable_Ch1 = new DataTable("Values");
         _column = new DataColumn();
@@ -666,7 +666,7 @@ namespace MARS_Tool
         _column.ColumnName = "Messwert";
         _valueTable_Ch1.Columns.Add(_column);
       }
-      if (_valueTable_Ch2 == null)
+      if (_valueTable_Ch2.Columns.Count == 0)
       {
         _valueTable_Ch2 = new DataTable("Values");
         _column = new DataColumn();
@@ -678,7 +678,7 @@ namespace MARS_Tool
         _column.ColumnName = "Messwert";
         _valueTable_Ch2.Columns.Add(_column);
       }
-      if (_valueTable_Ch3 == null)
+      if (_valueTable_Ch3.Columns.Count == 0)
       {
         _valueTable_Ch3 = new DataTable("Values");
         _column = new DataColumn();
@@ -690,7 +690,7 @@ namespace MARS_Tool
         _column.ColumnName = "Messwert";
         _valueTable_Ch3.Columns.Add(_column);
       }
-      if (_valueTable_Ch4 == null)
+      if (_valueTable_Ch4.Columns.Count == 0)
       {
         _valueTable_Ch4 = new DataTable("Values");
         _column = new DataColumn();

@@ -248,7 +248,7 @@ namespace MARS_Tool
                 }
                 if (cb_Modulation_Ch3.Checked) if (Double.TryParse(cmd_Modulation_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x) )
                 {
-                    frm_Fair.Modulation_Ch2 = x;
+                    frm_Fair.Modulation_Ch3 = x;
                 }
                 if (cb_Modulation_Ch4.Checked) if (Double.TryParse(cmd_Modulation_Ch4.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x))
                 {

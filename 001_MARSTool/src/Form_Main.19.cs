@@ -312,7 +312,7 @@ namespace MARS_Tool
                                 parameterlist.Add(new Parameter("Node_ID", tb_Node_ID.Text));
                                 parameterlist.Add(new Parameter("HW_Revision", tb_HW_Revision.Text));
                                 parameterlist.Add(new Parameter("SW_Revision", tb_SW_Revision.Text));
-                                parameterlist.Add(new Parameter("Operating_hours", tb_Operating_Hours.Text));
+                                parameterlist.Add(new Parameter("Operating_Hours", tb_Operating_Hours.Text));
 
                                 // The cross-correction keys without a suffix hold the first
                                 // coefficient; "_2" and "_3" follow it. Only the Ch2-to-Ch1 and
