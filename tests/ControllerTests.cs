@@ -100,8 +100,9 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 4: "Exit" on a tab asks; No keeps the tab, Yes removes it. "Exit" on the main page
-        // asks too, and Yes closes the controller after the open tabs saved their settings.
+        // Job 4: "Exit" on a tab asks; No keeps the tab, Yes removes it and shows the next one.
+        // "Exit" on the main page asks too, and Yes closes the controller. Closing it, by Exit or
+        // by its close box, saves the settings of the pages opened, also of one not shown then.
         [Fact]
         public void Exit_AsksThenClosesTabOrController()
         {
@@ -110,6 +111,21 @@ namespace MARS_Tool.Tests
             string interval = file.GetParameterValue("CSV_Intervall");
             try
             {
+                using (Ui ui = new Ui())
+                using (Form_Controller c = Ui.StartController())
+                {
+                    TabControl tabs = Ui.Get<TabControl>(c, "tabControlMARS");
+                    Form_Main page = Ui.Scan(c)[1];
+                    tabs.SelectedIndex = 2;
+                    Ui.Pump(100);
+                    Ui.Get<TextBox>(page, "tb_CSV_Intervall").Text = "1234";
+                    tabs.SelectedIndex = 0;
+                    Ui.Pump(100);
+                    c.Close();
+                }
+                file.LoadXML();
+                Assert.Equal("1234", file.GetParameterValue("CSV_Intervall"));
+
                 using (Ui ui = new Ui())
                 using (Form_Controller c = Ui.StartController())
                 {
@@ -130,13 +146,8 @@ namespace MARS_Tool.Tests
                     Assert.Equal(new[] { "SerialConnect", "21002" }, TabTexts(c));
                     Assert.True(pages[0].IsDisposed);
                     Assert.Equal(new[] { "21002" }, c.ControllerDictionary.Keys);
+                    Assert.True(pages[1].Visible);
 
-                    // The user opens the other tab and changes a setting there (Mono leaves the tab
-                    // that takes the removed one's place blank until another tab was shown).
-                    tabs.SelectedIndex = 0;
-                    Ui.Pump(100);
-                    tabs.SelectedIndex = 1;
-                    Ui.Pump(100);
                     Ui.Get<TextBox>(pages[1], "tb_CSV_Intervall").Text = "4321";
                     tabs.SelectedIndex = 0;
                     Ui.Pump(100);

@@ -172,6 +172,8 @@ namespace MARS_Tool
                 // Works only because each controller tab's Name is set to its serial number when
                 // it is created.
                 tabControlMARS.TabPages.Remove(tabControlMARS.TabPages[strSerial]);
+                // Mono leaves the tab that takes the removed one's place hidden.
+                tabControlMARS.SelectedTab.Show();
             }
         }
 
@@ -442,6 +444,10 @@ namespace MARS_Tool
 
         private void Form_Controller_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // The pages sit in the tabs, not in an MDI parent that would close them, so their
+            // closing (which saves their settings) is run here.
+            foreach (Form_Main f in FormMainList)
+                f.Close();
             if (objMAS != null)
             {
                 objMAS.Close();
