@@ -94,6 +94,10 @@ namespace MARS_Tool.Tests
                 Assert.False(page.MAS_CAN_Instance.IsOpen);
                 Assert.True(init.Enabled);
                 Assert.False(Ui.Get<Button>(page, "btn_Read_all").Enabled);
+
+                // Released, with CAN still chosen, the tab scans the COM ports on a serial connection.
+                Ui.Click(Ui.Get<Button>(page, "btn_ScanComPort"));
+                Assert.True(Ui.Get<Button>(page, "btn_ScanComPort").Enabled);
                 Assert.Empty(ui.Messages.Where(m => !m.Contains("hat REC_ID")));
             }
         }

@@ -545,10 +545,10 @@ namespace MARS_Tool
                 }
                 else
                 {
-                    // With the RS232 option checked, the previous connection is closed and a fresh
-                    // serial object is made for each port, so no port handle stays open while the
-                    // next one is probed.
-                    if (rbRs232.Checked == true)
+                    // With the RS232 option checked, while a port is still open, or on a CAN
+                    // connection, the previous connection is closed and a fresh serial object is
+                    // made for each port, so no port handle stays open while the next one is probed.
+                    if (rbRs232.Checked == true || objMAS.IsOpen == true || objMAS.Type != (int)MultiAnalyserComType.RS232)
                     {
                         objMAS.Close();
                         objMAS = new MultiAnalyserSerial();
