@@ -581,7 +581,7 @@ namespace MARS_Tool
       // Type 2 is the CAN link. Only then does the command get addressed from tb_CANID. The
       // transmit ID is always 248 below the receive ID, as on Form_Main, so a receive ID of 0x1F8
       // gives a transmit ID of 0x100. The IDs must be in place before QueueSend runs.
-      if (objMAS.Type == 2)// CAN
+      if (objMAS.Type == (int)MultiAnalyserComType.CAN)// CAN
       {
         objCmd.CanID_REC_Hex = this.tb_CANID.Text;
         objCmd.CanID_TRA = objCmd.CanID_REC - 248;

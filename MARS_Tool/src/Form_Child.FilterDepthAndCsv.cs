@@ -117,7 +117,7 @@ namespace MARS_Tool
                     {
 						// Type 1 is treated as the serial port; every other type reports a CAN
 						// timeout.
-						if (objMAS.Type == 1)
+						if (objMAS.Type == (int)MultiAnalyserComType.RS232)
 							MessageBox.Show("COM-Port Timeout",Application.ProductName + "_" + Application.ProductVersion);
 						else
 							MessageBox.Show("CAN-Bus Timeout",Application.ProductName + "_" + Application.ProductVersion);
@@ -227,7 +227,7 @@ namespace MARS_Tool
 
 					// Only non-serial connections have CAN init and release, so only they swap
 					// those buttons.
-					if(objMAS.Type != 1)
+					if(objMAS.Type != (int)MultiAnalyserComType.RS232)
 					{
 						btn_CAN_Init.Enabled = false;
 						btn_CAN_Release.Enabled = true;
@@ -279,7 +279,7 @@ namespace MARS_Tool
 				objMAS.Close();
 			
 			// Type 2 is the only type that re-enables CAN init here.
-			if(objMAS.Type == 2)
+			if(objMAS.Type == (int)MultiAnalyserComType.CAN)
 			{
 				btn_CAN_Init.Enabled = true;
 				btn_CAN_Release.Enabled = false;

@@ -19,7 +19,7 @@ namespace MARS_Tool
         {
             // A Type of 1 takes the serial branch; any other value is handled as a CAN connection,
             // so only the serial branch leaves the COM Close button enabled.
-            if (objMAS.Type == 1)
+            if (objMAS.Type == (int)MultiAnalyserComType.RS232)
             {
                 // Set button states
                 btn_COM_Port_Open.Enabled = false;

@@ -458,7 +458,7 @@ namespace MARS_Tool
                 objMAS.QueueCmds.Enqueue(objCmd);
                 // Only Type 2 links get per-node CAN IDs. Other link types keep whatever IDs the
                 // command already carries.
-                if (objMAS.Type == 2)
+                if (objMAS.Type == (int)MultiAnalyserComType.CAN)
                 {// set Broadcast Target Address
                     // Broadcast commands keep their own target address and are not redirected to
                     // the node in tb_CANID.

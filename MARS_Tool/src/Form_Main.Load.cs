@@ -243,7 +243,7 @@ namespace MARS_Tool
       this._IsConnectedExternally = true;
       _WriteLevel = 2;
       // Type 1 is treated as RS232; every other type goes through CAN setup.
-      if (objMAS.Type == 1)
+      if (objMAS.Type == (int)MultiAnalyserComType.RS232)
         SetRS232_IsOpen();
       else
         SetCAN_Initialize();

@@ -98,7 +98,7 @@ namespace MARS_Tool
                 this.frm_Fair = new Form_Fair();
                 // Type 1 takes its title from the COM port name. Any other type is titled with the
                 // hex CAN ID, which is why it gets the "0x" prefix.
-                if (this.objMAS.Type != 1)
+                if (this.objMAS.Type != (int)MultiAnalyserComType.RS232)
                 {
                     this.frm_Fair.Text = Application.ProductName + " - FairView - 0x" + this.tb_CANID.Text;
                 }
