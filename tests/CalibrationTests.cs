@@ -64,7 +64,7 @@ namespace MARS_Tool.Tests
             return v.ToString("F5", CultureInfo.CurrentCulture);
         }
 
-        // Job 15: live concentration per channel; µg factor per channel, "abc" refused.
+        // Live concentration per channel; µg factor per channel, "abc" refused.
         [Fact]
         public void Concentration_And_UgFactor_PerChannel()
         {
@@ -92,7 +92,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 16: measurement range and unit per channel, written and read back; the unit labels follow.
+        // Measurement range and unit per channel, written and read back; the unit labels follow.
         [Fact]
         public void MeasurementRange_And_Unit_PerChannel()
         {
@@ -118,7 +118,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 17: endpoint calibration value "x" refused, a number sent to the analyser; stored
+        // Endpoint calibration value "x" refused, a number sent to the analyser; stored
         // endpoint written and read back.
         [Fact]
         public void EndpointCalibration_And_Store_PerChannel()
@@ -147,7 +147,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 18: temperature compensation, zero point and end point with their switches, Ch1-4;
+        // Temperature compensation, zero point and end point with their switches, Ch1-4;
         // a coefficient "abc" is refused and nothing of that channel is sent.
         [Fact]
         public void TemperatureCompensation_ZeroAndEndPoint_Ch1To4()
@@ -175,7 +175,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 19: pressure reference and pressure compensation with its switch, Ch1-4.
+        // Pressure reference and pressure compensation with its switch, Ch1-4.
         [Fact]
         public void PressureReference_And_Compensation_Ch1To4()
         {
@@ -194,7 +194,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 20: humidity compensation with its switch, Ch1-3.
+        // Humidity compensation with its switch, Ch1-3.
         [Fact]
         public void HumidityCompensation_Ch1To3()
         {
@@ -212,7 +212,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 21: cross-sensitivity corrections and their switches; an invalid first value skips
+        // Cross-sensitivity corrections and their switches; an invalid first value skips
         // only that value and its switch.
         [Fact]
         public void CrossSensitivityCorrections_And_Switches()
@@ -242,7 +242,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 22: linearisation enable Ch3/Ch4 written and read back (on and off); the
+        // Linearisation enable Ch3/Ch4 written and read back (on and off); the
         // coefficients are shown by "Read all" (this page has no buttons of their own).
         [Fact]
         public void Linearisation_Enable_And_Coefficients()
@@ -269,7 +269,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 23: external sensors: temperature offset "abc" refused; offsets and gains written
+        // External sensors: temperature offset "abc" refused; offsets and gains written
         // and read back; the electro-chemical offset only after its question; digital O2 "No"
         // sends nothing.
         [Fact]
@@ -313,7 +313,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 24: sample cell length, ADC raw filter, IR detector type, pyro depth, TC channels,
+        // Sample cell length, ADC raw filter, IR detector type, pyro depth, TC channels,
         // merge switches and the zero-point ADC store, written and read back.
         [Fact]
         public void CellLength_Filter_Detector_Pyro_TcChannels_Merge_ZeroPointStore()
@@ -352,7 +352,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 25: RS232 type written and read back; gas path and ZaldeTix protocol: writing needs
+        // RS232 type written and read back; gas path and ZaldeTix protocol: writing needs
         // level 4, reading shows the analyser's values (the ZaldeTix type shares the CAN
         // protocol type's slot).
         [Fact]
@@ -389,7 +389,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 26: Erase -> "Are you sure?" No keeps the values, Yes erases them; bootloader mode
+        // Erase -> "Are you sure?" No keeps the values, Yes erases them; bootloader mode
         // reaches the analyser; system reset makes the erased analyser take its default receive
         // ID 0x300, so this page's ID 0x100 gets no answer any more.
         [Fact]
@@ -426,7 +426,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Issue 5: one Read button of each newly wired group reaches the analyser: its field
+        // One Read button of each newly wired group reaches the analyser: its field
         // changes from the marker to the analyser's (default) value.
         [Fact]
         public void NewlyWiredReadButtons_ReachTheAnalyser()

@@ -11,7 +11,7 @@ namespace MARS_Tool.Tests
     /// </summary>
     public class ConnectionTests
     {
-        // Job 5: "Open" with no port chosen says "COM-Port nicht verfügbar!" and the page stays
+        // "Open" with no port chosen says "COM-Port nicht verfügbar!" and the page stays
         // closed. A port the Scan lists (here /dev/ttyS0, no analyser behind it) opens and closes.
         [Fact]
         public void Rs232_ScanOpenClose()
@@ -52,7 +52,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 6: on a scanned tab, "Release" frees the ID box; "Initialize" on ID 300 (where the
+        // On a scanned tab, "Release" frees the ID box; "Initialize" on ID 300 (where the
         // scan moved the node away from) reports a communication error, on its new ID 100 the
         // serial and units fill; "Release" again closes the connection.
         [Fact]
@@ -102,7 +102,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 33: "Add Child" on a scanned tab asks for a node ID; "100" keeps the dialog open,
+        // "Add Child" on a scanned tab asks for a node ID; "100" keeps the dialog open,
         // "0x100" opens a Form_Child that reads that node's serial. A tab closed before has saved
         // its settings, which the child window reads at start.
         [Fact]

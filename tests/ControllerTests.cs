@@ -24,7 +24,7 @@ namespace MARS_Tool.Tests
             return Ui.Get<TabControl>(c, "tabControlMARS").TabPages.Cast<TabPage>().Select(t => t.Text).ToArray();
         }
 
-        // Job 2: " Scan" with two analysers on 300 opens one tab per serial and moves them to
+        // " Scan" with two analysers on 300 opens one tab per serial and moves them to
         // 0x100 and 0x101; each tab then reads its analyser's serial on the new ID.
         [Fact]
         public void Scan_OpensTabPerSerialAndReaddressesThoseOn300()
@@ -44,7 +44,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 2: analysers already moved by an earlier session keep their IDs: no message, and
+        // Analysers already moved by an earlier session keep their IDs: no message, and
         // each tab talks to its analyser on the ID it reports.
         [Fact]
         public void Scan_KeepsIdsNotOn300()
@@ -69,7 +69,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 3: "Release all" puts every analyser back on 0x300 and leaves only a new
+        // "Release all" puts every analyser back on 0x300 and leaves only a new
         // SerialConnect page; the next scan finds both on 300 again.
         [Fact]
         public void ReleaseAll_ResetsIdsAndRebuildsSerialConnect()
@@ -100,7 +100,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 4: "Exit" on a tab asks; No keeps the tab, Yes removes it and shows the next one.
+        // "Exit" on a tab asks; No keeps the tab, Yes removes it and shows the next one.
         // "Exit" on the main page asks too, and Yes closes the controller. Closing it, by Exit or
         // by its close box, saves the settings of the pages opened, also of one not shown then.
         [Fact]

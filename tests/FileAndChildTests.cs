@@ -66,7 +66,7 @@ namespace MARS_Tool.Tests
             Assert.True(g.EndEdit());
         }
 
-        // Job 32: save with an empty name is refused; saved, changed and loaded again, the
+        // Save with an empty name is refused; saved, changed and loaded again, the
         // analyser holds the saved value.
         [Fact]
         public void ParameterFile_SaveChangeLoad_RestoresAnalyser()
@@ -109,7 +109,7 @@ namespace MARS_Tool.Tests
             File.Delete(file);
         }
 
-        // Job 32: a file of another serial asks first; No writes nothing, Yes writes every entry,
+        // A file of another serial asks first; No writes nothing, Yes writes every entry,
         // the new commands too, and an invalid entry is reported and skipped.
         [Fact]
         public void ParameterFile_OfAnotherSerial_AsksThenWritesNewCommands()
@@ -173,7 +173,7 @@ namespace MARS_Tool.Tests
             File.Delete(file);
         }
 
-        // Job 34: Start on a point without a concentration asks for one; a point is measured, the fit through
+        // Start on a point without a concentration asks for one; a point is measured, the fit through
         // the points is written as the linearisation, which turns each point into its
         // concentration, and the report lists the points.
         [Fact]
@@ -261,7 +261,7 @@ namespace MARS_Tool.Tests
             File.Delete(Path.Combine(Path.GetTempPath(), "t_points.csv"));
         }
 
-        // Job 35: production data in Form_Child: an impossible date is refused and not written;
+        // Production data in Form_Child: an impossible date is refused and not written;
         // serial, HW revision, hours and a date are written and read back; SW revision stays
         // read-only.
         [Fact]

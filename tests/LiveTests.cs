@@ -58,7 +58,7 @@ namespace MARS_Tool.Tests
             return int.TryParse(Ui.Get<Label>(page, "lbl_Timer_Count").Text, out n) ? n : 0;
         }
 
-        // Job 27: cyclic read at 1000 ms refreshes the ticked concentration each second and reads
+        // Cyclic read at 1000 ms refreshes the ticked concentration each second and reads
         // nothing that is not ticked; a second click stops it.
         [Fact]
         public void CyclicRead_RefreshesTickedSignalEachSecond()
@@ -90,7 +90,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 28: autostart logs into the chosen file without asking (appending to what it holds):
+        // Autostart logs into the chosen file without asking (appending to what it holds):
         // a header and one row per tick; a start on an existing file asks first: Yes appends,
         // No starts the file anew.
         [Fact]
@@ -159,7 +159,7 @@ namespace MARS_Tool.Tests
             File.Delete(file);
         }
 
-        // Job 29: "Select all" ticks every signal box, "Select none" clears them; colour, width
+        // "Select all" ticks every signal box, "Select none" clears them; colour, width
         // and axis chosen for a signal are those of its chart series.
         [Fact]
         public void SignalChoice_SelectAllNone_AndLookOfSeries()
@@ -198,7 +198,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 30: "View Chart" holds one series per ticked signal, each cyclic tick adds a point
+        // "View Chart" holds one series per ticked signal, each cyclic tick adds a point
         // to each; unticking removes the series, a second click closes the window.
         [Fact]
         public void ViewChart_OneSeriesPerTickedSignal_GrowingEachTick()
@@ -234,7 +234,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 31: "Data Panel" with the shipped settings starts the cyclic read, its panels show a
+        // "Data Panel" with the shipped settings starts the cyclic read, its panels show a
         // chosen value each tick, a value chosen in a second panel is reset there, and its zero
         // button zeroes the analyser.
         [Fact]

@@ -42,7 +42,7 @@ namespace MARS_Tool.Tests
             return double.Parse(Text(p, name), CultureInfo.CurrentCulture);
         }
 
-        // Job 7: "Read all" and "Read Sensor Config" fill the fields with the analyser's values,
+        // "Read all" and "Read Sensor Config" fill the fields with the analyser's values,
         // the receive and transmit IDs too (they were last used as broadcasts by the scan).
         [Fact]
         public void ReadAll_ShowsTheAnalysersValues()
@@ -73,7 +73,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 8: the device ID typed in hex shows in decimal and in the type combos, and back;
+        // The device ID typed in hex shows in decimal and in the type combos, and back;
         // text that is no hex number changes nothing.
         [Fact]
         public void DeviceId_HexDecimalAndTypesKeptInStep()
@@ -99,7 +99,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 9 (issue 5): write enable with a wrong and with the right word: level, pages shown,
+        // Write enable with a wrong and with the right word: level, pages shown,
         // Write buttons enabled; a further click disables again.
         [Fact]
         public void WriteEnable_WrongAndRightPassword()
@@ -146,7 +146,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 10: transmit ID 256 and receive ID 504 (0x1f8) written with the system reset, then
+        // Transmit ID 256 and receive ID 504 (0x1f8) written with the system reset, then
         // node ID, baud rate, termination and protocol; all read back from the new ID.
         [Fact]
         public void CanSettings_WriteAndReadBack()
@@ -202,7 +202,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 11: interval 50 d is too long: the message, and the maximum of 45 d is written;
+        // Interval 50 d is too long: the message, and the maximum of 45 d is written;
         // rinse time and freeze reading are written and read back.
         [Fact]
         public void MeasuringCycle_WriteAndReadBack()
@@ -245,7 +245,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 12: alarm thresholds and LED PWM/current written and read back, source power read;
+        // Alarm thresholds and LED PWM/current written and read back, source power read;
         // a threshold beyond a byte is refused.
         [Fact]
         public void LedAndIrSource_WriteAndReadBack()
@@ -283,7 +283,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 13: preset Slow writes 40/150 and reads back as Slow; one depth written alone reads
+        // Preset Slow writes 40/150 and reads back as Slow; one depth written alone reads
         // back as the custom preset; no preset chosen is refused.
         [Fact]
         public void FilterDepth_PresetsAndDepths()
@@ -321,7 +321,7 @@ namespace MARS_Tool.Tests
             }
         }
 
-        // Job 14: "Set" for Ch1, Yes, then No to the gas question: the reminder and no zeroing;
+        // "Set" for Ch1, Yes, then No to the gas question: the reminder and no zeroing;
         // Yes and Yes zero Ch1 alone; "Set" for all channels and Yes zeroes Ch2 too.
         [Fact]
         public void ZeroDetectors_QuestionsAndZeroing()

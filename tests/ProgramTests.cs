@@ -6,7 +6,7 @@ namespace MARS_Tool.Tests
 {
     public class ProgramTests
     {
-        // Job 1: the controller, started as Main starts it, shows its version in the title and
+        // The controller, started as Main starts it, shows its version in the title and
         // the SerialConnect page, whose Form_Main has scanned the COM ports.
         [Fact]
         public void Start_OpensControllerWithSerialConnectPage()

@@ -87,7 +87,7 @@ namespace MARS_Tool.Tests
             return c;
         }
 
-        /// <summary>" Scan" on a fresh bus (job 2): returns the pages it opened, one per analyser.</summary>
+        /// <summary>" Scan" on a fresh bus: returns the pages it opened, one per analyser.</summary>
         public static List<Form_Main> Scan(Form_Controller c)
         {
             ResetAnalysers();
