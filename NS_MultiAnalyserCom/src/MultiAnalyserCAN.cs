@@ -214,7 +214,7 @@ namespace NS_MultiAnalyserCom
 
                             if (stsResult == TPCANStatus.PCAN_ERROR_OK)
                             {
-                                MessageStatus msg = new MessageStatus(CANMsg, new TPCANTimestamp(), (int)1);
+                                MessageStatus msg = new MessageStatus(CANMsg, new TPCANTimestamp(), 1);
                                 _msgStsLastMsg = msg;
                                 _message = msg.DataString;
 
