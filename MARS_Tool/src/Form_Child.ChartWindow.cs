@@ -115,6 +115,10 @@ namespace MARS_Tool
 					// at its last interval.
 					_CyclicRead = false;
 				}else{
+					int interval;
+					if(timer_Read.Enabled == false && (!Int32.TryParse(tb_CSV_Intervall.Text, out interval) || interval <= 0)){
+						return;
+					}
 					btn_Cyclicread.Text = "Cyclic read off";
 					_CyclicRead = true;
 					// The interval is read from tb_CSV_Intervall only when the timer is not
@@ -122,9 +126,8 @@ namespace MARS_Tool
 					// it has been stopped somewhere else.
 					if(timer_Read.Enabled == false){
 						timer_Read.Enabled=true;
-						// The text must be a whole number of milliseconds. Int32.Parse throws on
-						// empty or non-numeric text, and a Windows Forms timer rejects an interval
-						// of zero or less. For example, "500" gives one tick every 0.5 s.
+						// The text was checked above as a whole, positive number of milliseconds.
+						// For example, "500" gives one tick every 0.5 s.
 						timer_Read.Interval=Int32.Parse(tb_CSV_Intervall.Text);
 						timer_Read.Start();
 					}
