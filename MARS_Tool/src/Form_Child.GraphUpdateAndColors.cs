@@ -37,11 +37,10 @@ namespace MARS_Tool
                 // its last plotted point when it is ticked again.
                 if (this.cb_ADCMeas_Ch1.Checked == true)
                 {
-                    // Dots become commas and the text is parsed with the thread's current culture,
-                    // so "12.5" is parsed as "12,5"; the value read depends on that culture's
-                    // decimal separator. A reading that does not parse adds no point and raises no
-                    // error.
-                    if (double.TryParse(this.cmd_ADCMeas_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    // Commas become dots and the text is parsed with the invariant culture, so
+                    // "12,5" and "12.5" both give 12.5 on any machine. A reading that does not
+                    // parse adds no point and raises no error.
+                    if (double.TryParse(this.cmd_ADCMeas_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         // The series is looked up by the text in the channel's name box, so a
@@ -52,7 +51,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_ADCMeas_Ch2.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_ADCMeas_Ch2.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_ADCMeas_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_ADCMeas_Ch2.Text].Points.Add(p);
@@ -60,7 +59,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_ADCMeas_Ch3.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_ADCMeas_Ch3.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_ADCMeas_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_ADCMeas_Ch3.Text].Points.Add(p);
@@ -71,7 +70,7 @@ namespace MARS_Tool
                 // reading parses.
                 if (this.cb_ADCRef_Ch1.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_ADCRef_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_ADCRef_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_ADCRef_Ch1.Text].Points.Add(p);
@@ -79,7 +78,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_ADCRef_Ch2.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_ADCRef_Ch2.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_ADCRef_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_ADCRef_Ch2.Text].Points.Add(p);
@@ -87,7 +86,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_ADCRef_Ch3.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_ADCRef_Ch3.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_ADCRef_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_ADCRef_Ch3.Text].Points.Add(p);
@@ -98,7 +97,7 @@ namespace MARS_Tool
                 // have three.
                 if (this.cb_Concentration_Ch1.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Concentration_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Concentration_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Concentration_Ch1.Text].Points.Add(p);
@@ -106,7 +105,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Concentration_Ch2.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Concentration_Ch2.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Concentration_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Concentration_Ch2.Text].Points.Add(p);
@@ -114,7 +113,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Concentration_Ch3.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Concentration_Ch3.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Concentration_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Concentration_Ch3.Text].Points.Add(p);
@@ -122,7 +121,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Concentration_Ch4.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Concentration_Ch4.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Concentration_Ch4.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Concentration_Ch4.Text].Points.Add(p);
@@ -131,7 +130,7 @@ namespace MARS_Tool
 
                 if (this.cb_Modulation_Ch1.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Modulation_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Modulation_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Modulation_Ch1.Text].Points.Add(p);
@@ -139,7 +138,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Modulation_Ch2.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Modulation_Ch2.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Modulation_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Modulation_Ch2.Text].Points.Add(p);
@@ -147,7 +146,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Modulation_Ch3.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Modulation_Ch3.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Modulation_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Modulation_Ch3.Text].Points.Add(p);
@@ -155,7 +154,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Modulation_Ch4.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Modulation_Ch4.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Modulation_Ch4.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Modulation_Ch4.Text].Points.Add(p);
@@ -167,7 +166,7 @@ namespace MARS_Tool
                 // ticked, like every other channel.
                 if (this.cb_EC_Sensor.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_EC_Sensor.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_EC_Sensor.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_EC_Sensor.Text].Points.Add(p);
@@ -179,7 +178,7 @@ namespace MARS_Tool
                 // above.
                 if (this.cb_Pressure_Sensor_Ch1.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Pressure_Sensor_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Pressure_Sensor_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Pressure_Sensor_Ch1.Text].Points.Add(p);
@@ -187,7 +186,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Temperature_Ch1.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Temperature_Ch1.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Temperature_Ch1.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Temperature_Ch1.Text].Points.Add(p);
@@ -195,7 +194,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Temperature_Ch2.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Temperature_Ch2.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Temperature_Ch2.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Temperature_Ch2.Text].Points.Add(p);
@@ -203,7 +202,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Temperature_Ch3.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Temperature_Ch3.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Temperature_Ch3.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Temperature_Ch3.Text].Points.Add(p);
@@ -211,7 +210,7 @@ namespace MARS_Tool
                 }
                 if (this.cb_Temperature_Ch4.Checked == true)
                 {
-                    if (double.TryParse(this.cmd_Temperature_Ch4.Result.Replace(".", ","), out d_Temp) == true)
+                    if (double.TryParse(this.cmd_Temperature_Ch4.Result.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d_Temp) == true)
                     {
                         p = new DataPoint(_lngXPosition, d_Temp);
                         this.frm_Graph.ChartMain.Series[this.tb_Temperature_Ch4.Text].Points.Add(p);
@@ -230,8 +229,8 @@ namespace MARS_Tool
         }
 
         /// <summary>
-        /// Passes the latest reading of each ticked channel to the large-value window. Unlike the
-        /// graph, this parse does not depend on the machine's culture.
+        /// Passes the latest reading of each ticked channel to the large-value window. Like the
+        /// graph, this parse depends on no machine's culture.
         /// </summary>
         private void FairUpdate()
         {
