@@ -178,10 +178,9 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch1_Click(object sender, EventArgs e)
         {
-            // Only an empty combo text is rejected. After a read, the text is "?" and
-            // SelectedIndex is -1, so this check passes and Convert.ToByte(-1) throws an
-            // OverflowException.
-            if (cob_MeasurementUnit_Ch1.Text == "")
+            // An empty combo text or a missing selection is rejected. After a read, the text is
+            // "?" and SelectedIndex is -1, so nothing is written until a unit is chosen.
+            if (cob_MeasurementUnit_Ch1.Text == "" || cob_MeasurementUnit_Ch1.SelectedIndex < 0)
             {
                 MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -212,7 +211,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch2_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch2.Text == "")
+            if (cob_MeasurementUnit_Ch2.Text == "" || cob_MeasurementUnit_Ch2.SelectedIndex < 0)
             {
                 MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -238,7 +237,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch3_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch3.Text == "")
+            if (cob_MeasurementUnit_Ch3.Text == "" || cob_MeasurementUnit_Ch3.SelectedIndex < 0)
             {
                 MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -264,7 +263,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch4_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch4.Text == "")
+            if (cob_MeasurementUnit_Ch4.Text == "" || cob_MeasurementUnit_Ch4.SelectedIndex < 0)
             {
                 MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
             }
