@@ -1442,12 +1442,11 @@ namespace MARS_Tool
                                   break;
                               }
                         // The file holds the list position as a number, not the text of an entry.
-                        // It must be a valid index of cob_IR_Detector_Type, because assigning
-                        // SelectedIndex a value at or above the item count throws
-                        // ArgumentOutOfRangeException. That exception is not caught in this
-                        // method.
+                        // It must be a valid index of cob_IR_Detector_Type. A value at or above
+                        // the item count is rejected with a message, since assigning it to
+                        // SelectedIndex would throw ArgumentOutOfRangeException.
                         case "IR_Detector_Type":
-                            if (!Byte.TryParse(P.Value, out var_B))
+                            if (!Byte.TryParse(P.Value, out var_B) || var_B >= cob_IR_Detector_Type.Items.Count)
                             {
                                 MessageBox.Show(P.Value+ " Wert ungültig für: IR_Detector_Type", Application.ProductName + "_" + Application.ProductVersion);
                                 break;
@@ -1751,9 +1750,9 @@ namespace MARS_Tool
                             }
                             else
                             {
-                                cmd_Pressure_Corr_Ch2_2.Writecmd = true;
-                                cmd_Pressure_Corr_Ch2_2.Value = var_S;
-                                Enqueue(cmd_Pressure_Corr_Ch2_2);
+                                cmd_Pressure_Corr_Ch3_2.Writecmd = true;
+                                cmd_Pressure_Corr_Ch3_2.Value = var_S;
+                                Enqueue(cmd_Pressure_Corr_Ch3_2);
                                 break;
                             }
                         case "Set_Pressure_Reference_Ch3":
@@ -1807,9 +1806,9 @@ namespace MARS_Tool
                             }
                             else
                             {
-                                cmd_Pressure_Corr_Ch2_2.Writecmd = true;
-                                cmd_Pressure_Corr_Ch2_2.Value = var_S;
-                                Enqueue(cmd_Pressure_Corr_Ch2_2);
+                                cmd_Pressure_Corr_Ch4_2.Writecmd = true;
+                                cmd_Pressure_Corr_Ch4_2.Value = var_S;
+                                Enqueue(cmd_Pressure_Corr_Ch4_2);
                                 break;
                             }
                         // This follows the UInt16 rules of the other references, so "-1" and
@@ -1907,10 +1906,11 @@ namespace MARS_Tool
                             }
                         // The protocol type is a list position held as a byte. The same index goes
                         // into both cob_CAN_Protocol_Type and cob_ZaldeTix_CAN_Protocol_Type, so it
-                        // must be a valid position in both lists. Otherwise the SelectedIndex
-                        // setter throws ArgumentOutOfRangeException.
+                        // must be a valid position in both lists. An index outside either list is
+                        // rejected with a message, since the SelectedIndex setter would throw
+                        // ArgumentOutOfRangeException.
                         case "CAN_Protocol_Type":
-                               if (!Byte.TryParse(P.Value, out var_B))
+                               if (!Byte.TryParse(P.Value, out var_B) || var_B >= cob_CAN_Protocol_Type.Items.Count || var_B >= cob_ZaldeTix_CAN_Protocol_Type.Items.Count)
                                {
                                    MessageBox.Show("Keinen gültigen Wert eingegeben! - CAN_Protocol_Type", Application.ProductName + "_" + Application.ProductVersion);
                                    break;
@@ -1936,7 +1936,7 @@ namespace MARS_Tool
                         // CAN_Protocol_Type case uses. When both entries are in the file, the
                         // later one decides the value queued last.
                         case "ZaldeTix_CAN_Protocol_Type":
-                           if (!Byte.TryParse(P.Value, out var_B))
+                           if (!Byte.TryParse(P.Value, out var_B) || var_B >= cob_ZaldeTix_CAN_Protocol_Type.Items.Count)
                            {
                                MessageBox.Show("Keinen gültigen Wert eingegeben! - CAN_Protocol_Type", Application.ProductName + "_" + Application.ProductVersion);
                                break;
