@@ -163,11 +163,11 @@ namespace MARS_Tool
             }
 
             // The trend is sampled every 0.01 in x, and the loop runs (Max - Min) * 100 times
-            // starting from x = 0, so it covers 0 up to the span width, not Min to Max. Example:
-            // Messwert 2.0 to 5.0 gives 300 samples at x = 0.00 .. 2.99.
+            // starting from x = Min, so it covers Min up to Max. Example:
+            // Messwert 2.0 to 5.0 gives 300 samples at x = 2.00 .. 4.99.
             for (int i = 0; i < (MaxValue - MinValue) * 100; i++)
             {
-                double dblX = Convert.ToDouble(i) / 100;
+                double dblX = MinValue + Convert.ToDouble(i) / 100;
                 double dblY = Coeffs2Value(dblX, pBestCoeffs);
 
                 if (!double.IsInfinity(dblY))
@@ -204,7 +204,7 @@ namespace MARS_Tool
 
             for (int i = 0; i < (MaxValue - MinValue) * 100; i++)
             {
-                double dblX = Convert.ToDouble(i) / 100;
+                double dblX = MinValue + Convert.ToDouble(i) / 100;
                 double dblY = Coeffs2Value(dblX, pBestCoeffs);
 
                 if (!double.IsInfinity(dblY))
@@ -241,7 +241,7 @@ namespace MARS_Tool
 
             for (int i = 0; i < (MaxValue - MinValue) * 100; i++)
             {
-                double dblX = Convert.ToDouble(i) / 100;
+                double dblX = MinValue + Convert.ToDouble(i) / 100;
                 double dblY = Coeffs2Value(dblX, pBestCoeffs);
 
                 if (!double.IsInfinity(dblY))
@@ -278,7 +278,7 @@ namespace MARS_Tool
 
             for (int i = 0; i < (MaxValue - MinValue) * 100; i++)
             {
-                double dblX = Convert.ToDouble(i) / 100;
+                double dblX = MinValue + Convert.ToDouble(i) / 100;
                 double dblY = Coeffs2Value(dblX, pBestCoeffs);
 
                 if (!double.IsInfinity(dblY))
