@@ -25,7 +25,7 @@ namespace MARS_Tool
             // This procedure starts the fitting measurement for the next calibration point.
 
             // Optionally run the zero detector command. This has to be done once
-            DialogResult dlgres = MessageBox.Show("Would you like to perform ZeroDetectorCh2?" + Environment.NewLine +
+            DialogResult dlgres = MessageBox.Show("Would you like to perform ZeroDetectorCh3?" + Environment.NewLine +
                                                     "You have to do it once" + Environment.NewLine +
                                                     "proceed?",
                                                     Application.ProductName,
@@ -34,8 +34,8 @@ namespace MARS_Tool
             // whatever the answer.
             if (dlgres == DialogResult.Yes)
             {
-                cmd_ZeroDetektorCh2.Writecmd = true;
-                Enqueue(cmd_ZeroDetektorCh2);
+                cmd_ZeroDetektorCh3.Writecmd = true;
+                Enqueue(cmd_ZeroDetektorCh3);
                 QueueSend();
             }
 
