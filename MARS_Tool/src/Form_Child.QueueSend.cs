@@ -69,8 +69,11 @@ namespace MARS_Tool
                     {
                         if (objMAS.ActiveCmd.IsActive == false)
                         {
-                            objMAS.Write(qCmd.Dequeue());
-                            lbl_ParameterFile_Hint.Text = "Writing: " + objMAS.ActiveCmd.CMD_Name;
+                            if (qCmd.Count > 0)
+                            {
+                                objMAS.Write(qCmd.Dequeue());
+                                lbl_ParameterFile_Hint.Text = "Writing: " + objMAS.ActiveCmd.CMD_Name;
+                            }
                         }
                         else
                         {
