@@ -623,6 +623,13 @@ namespace MARS_Tool
 		/// </summary>
 		void btn_CSV_Timer_Start_Click(object sender, EventArgs e)
 		{
+			int pInterval;
+			if (int.TryParse(tb_CSV_Intervall.Text, out pInterval) == false || pInterval <= 0)
+			{
+				MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
+				return;
+			}
+
 			btn_CSV_Timer_Start.Enabled = false;
 			btn_CSV_Timer_Stop.Enabled = true;
 
@@ -662,9 +669,9 @@ namespace MARS_Tool
 			_sw.AutoFlush = true;
 			
 			timer_Read.Enabled = true;
-			// int.Parse throws on a non-numeric interval, and Timer.Interval throws on zero or
-			// less; the value is in milliseconds.
-			timer_Read.Interval = int.Parse(tb_CSV_Intervall.Text);
+			// The interval was checked as a positive number before the file was opened; the value
+			// is in milliseconds.
+			timer_Read.Interval = pInterval;
 			timer_Read.Start();
 
 			_CyclicRead = true;
