@@ -1424,12 +1424,17 @@ namespace MARS_Tool
                     break;
 
                 case "ZaldeTix_CAN_Protocol_Type":
-                    // There is no item-count check here. A parsed value beyond the last item makes
-                    // SelectedIndex throw, and byte.Parse throws on text outside 0 to 255.
+                    // An index with no matching item clears the selection (-1), and byte.Parse
+                    // throws on text outside 0 to 255.
                     if (cob_ZaldeTix_CAN_Protocol_Type.InvokeRequired)
                     { cob_ZaldeTix_CAN_Protocol_Type.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), new object[] { CMD_Name, data }); }
                     else
-                        cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = (byte)byte.Parse(data);
+                    {
+                        if (cob_ZaldeTix_CAN_Protocol_Type.Items.Count > byte.Parse(data))
+                            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = (byte)byte.Parse(data);
+                        else
+                            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = -1;
+                    }
                     break;
 
                 case "Temperature_Offset_Ch1":
