@@ -41,6 +41,12 @@ namespace MARS_Tool.Tests
                 Assert.Equal(new[] { "100", "101" }, pages.Select(p => p.MAS_CAN_REC));
                 foreach (Form_Main p in pages)
                     Assert.True(Ui.WaitFor(() => Ui.Get<TextBox>(p, "tb_SerialNumber").Text == p.SerialNumber), p.SerialNumber);
+
+                // A second scan keeps the tabs, and they talk over its new connection.
+                Ui.Click(Ui.Get<Button>(c, "btn_ScanSerials"));
+                Assert.Equal(new[] { "SerialConnect", "21001", "21002" }, TabTexts(c));
+                Ui.Click(Ui.Get<Button>(pages[0], "btn_Read_SerialNumber"));
+                Assert.True(Ui.WaitFor(() => Ui.Get<TextBox>(pages[0], "tb_SerialNumber").Text == "21001"));
             }
         }
 

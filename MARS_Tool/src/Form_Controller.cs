@@ -385,6 +385,10 @@ namespace MARS_Tool
                 {
                     objMAS.Close();
                     objMAS = new MultiAnalyserCAN();
+                    foreach (Form_Main fExisting in FormMainList)
+                    {
+                        fExisting.MAS_CAN_Instance = objMAS;
+                    }
                 }
 
                 Open_Click();
