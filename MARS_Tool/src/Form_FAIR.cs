@@ -562,19 +562,19 @@ namespace MARS_Tool
                         // fits. For example, a label that fits at 62 pt ends the coarse loop at 60
                         // pt.
                         c.Font = new Font(c.Font.FontFamily.Name, 100);
-                        while (c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
+                        while (c.Font.Size > 5 && c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
                         {
                             c.Font = new Font(c.Font.FontFamily, c.Font.Size - 5, c.Font.Style);
                         }
                         // The fine 0.5 pt pass only runs if the coarse loop left the text still
                         // too wide. It also stops the size from jumping past the fitting point.
-                        while (c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
+                        while (c.Font.Size > 0.5f && c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
                         {
                             c.Font = new Font(c.Font.FontFamily, c.Font.Size - 0.5f, c.Font.Style);
                         }
                         // Height is checked after width, so the final size fits in both
                         // directions. Shrinking only ever reduces the width further.
-                        while (c.Height < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Height)
+                        while (c.Font.Size > 0.5f && c.Height < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Height)
                         {
                             c.Font = new Font(c.Font.FontFamily, c.Font.Size - 0.5f, c.Font.Style);
                         }
@@ -597,7 +597,7 @@ namespace MARS_Tool
                             }
                             // After growing, the font is trimmed in 0.5 pt steps until the text
                             // fits the combo box width.
-                            while (c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
+                            while (c.Font.Size > 0.5f && c.Width < TextRenderer.MeasureText(c.Text, new Font(c.Font.FontFamily, c.Font.Size, c.Font.Style)).Width)
                             {
                                 c.Font = new Font(c.Font.FontFamily, c.Font.Size - 0.5f, c.Font.Style);
                             }
