@@ -469,16 +469,16 @@ namespace MARS_Tool
                     // Channels 1 to 4 use hex digits 4 to 7, the last four of the padded ID. In
                     // "00001234", channel 1 reads '1' and channel 4 reads '4'.
                     case "Concentration_Ch1":
-                        iSerial = int.Parse(strHex.Substring(4, 1));
+                        iSerial = Convert.ToInt32(strHex.Substring(4, 1), 16);
                         break;
                     case "Concentration_Ch2":
-                        iSerial = int.Parse(strHex.Substring(5, 1));
+                        iSerial = Convert.ToInt32(strHex.Substring(5, 1), 16);
                         break;
                     case "Concentration_Ch3":
-                        iSerial = int.Parse(strHex.Substring(6, 1));
+                        iSerial = Convert.ToInt32(strHex.Substring(6, 1), 16);
                         break;
                     case "Concentration_Ch4":
-                        iSerial = int.Parse(strHex.Substring(7, 1));
+                        iSerial = Convert.ToInt32(strHex.Substring(7, 1), 16);
                         break;
                 }
 
