@@ -187,14 +187,23 @@ namespace MARS_Tool
 
 
             // 2. Laufereignisse einschalten
+            chart_Graph.MouseWheel -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseWheel);
             chart_Graph.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseWheel);
+            chart_Graph.MouseDown -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseDown);
             chart_Graph.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseDown);
+            chart_Graph.MouseUp -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseUp);
             chart_Graph.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseUp);
+            chart_Graph.MouseEnter -= new System.EventHandler(this.Chart_MouseEnter);
             chart_Graph.MouseEnter += new System.EventHandler(this.Chart_MouseEnter);
+            chart_Graph.MouseLeave -= new System.EventHandler(this.Chart_MouseLeave);
             chart_Graph.MouseLeave += new System.EventHandler(this.Chart_MouseLeave);
+            chart_Graph.MouseClick -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseClick);
             chart_Graph.MouseClick += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseClick);
+            chart_Graph.MouseDoubleClick -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseDoubleClick);
             chart_Graph.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseDoubleClick);
+            chart_Graph.MouseMove -= new System.Windows.Forms.MouseEventHandler(this.Chart_MouseMove);
             chart_Graph.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Chart_MouseMove);
+            chart_Graph.GetToolTipText -= new EventHandler<ToolTipEventArgs>(Chart_GetToolTipText);
             chart_Graph.GetToolTipText += new EventHandler<ToolTipEventArgs>(Chart_GetToolTipText);
 
             // All three gas-type labels are reset first, because only the Concentration cases set
