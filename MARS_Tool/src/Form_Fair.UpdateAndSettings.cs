@@ -512,10 +512,10 @@ namespace MARS_Tool
 
         private void chart_Graph_Click(object sender, EventArgs e)
         {
-            // The bitmap is twice the chart height, and DrawToBitmap is given a rectangle of twice
-            // the chart size. The copied image is therefore larger than the visible chart.
-            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(chart_Graph.Width, chart_Graph.Height + chart_Graph.Height);
-            chart_Graph.DrawToBitmap(bitmap, new System.Drawing.Rectangle(new System.Drawing.Point(0, 0), chart_Graph.Size + chart_Graph.Size));
+            // The bitmap has the chart's size, and DrawToBitmap is given a rectangle of the chart
+            // size. The copied image therefore matches the visible chart.
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(chart_Graph.Width, chart_Graph.Height);
+            chart_Graph.DrawToBitmap(bitmap, new System.Drawing.Rectangle(new System.Drawing.Point(0, 0), chart_Graph.Size));
             // The image replaces whatever the clipboard held. Clipboard.SetImage needs an STA
             // thread, which the UI thread of a Windows Forms program is.
             System.Windows.Forms.Clipboard.SetImage(bitmap);
