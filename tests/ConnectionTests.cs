@@ -29,8 +29,8 @@ namespace MARS_Tool.Tests
                 Assert.True(Ui.Get<Button>(page, "btn_ScanComPort").Enabled);
 
                 Ui.Click(open);
-                Assert.Equal(new[] { "COM-Port nicht verfügbar!", "COM-Port Timeout" }, ui.Messages);
-                Assert.Equal("not connected", Ui.Get<Label>(page, "lbl_Configuration").Text);
+                Assert.Equal(new[] { "COM-Port nicht verfügbar!" }, ui.Messages);
+                Assert.Equal("-", Ui.Get<Label>(page, "lbl_Configuration").Text);
                 Assert.True(open.Enabled);
                 Assert.False(close.Enabled);
 

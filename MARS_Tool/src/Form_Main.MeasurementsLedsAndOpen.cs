@@ -740,13 +740,14 @@ namespace MARS_Tool
                         }
                     }
 
-                    // When no port matches, the buttons are reset to the closed state, but the
-                    // method still goes on to the Open call below.
+                    // When no port matches, the buttons are reset to the closed state and the
+                    // method returns without calling Open.
                     if (!PortNameFound)
                     {
                         MessageBox.Show("COM-Port nicht verfügbar!", Application.ProductName + "_" + Application.ProductVersion);
                         btn_COM_Port_Close.Enabled = false;
                         btn_COM_Port_Open.Enabled = true;
+                        return;
                     }
                 }
 
