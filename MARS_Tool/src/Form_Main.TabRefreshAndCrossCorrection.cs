@@ -76,10 +76,15 @@ namespace MARS_Tool
 
         private void btn_Write_DET_type_Click(object sender, EventArgs e)
         {
+            if (this.cob_IR_Detector_Type.SelectedIndex < 0)
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
             this.cmd_IR_Detector_Type.Writecmd = true;
             // The position of the selected item is sent as the detector type code, so the list
             // order must match the device's numbering. With no selection, SelectedIndex is -1, and
-            // Convert.ToByte throws an OverflowException.
+            // nothing is sent.
             this.cmd_IR_Detector_Type.Value = Convert.ToByte(this.cob_IR_Detector_Type.SelectedIndex);
             this.Enqueue(this.cmd_IR_Detector_Type);
             this.QueueSend();
