@@ -818,7 +818,11 @@ namespace MARS_Tool
             short daysvalue = 1440;
             // The interval is held in minutes. Each unit branch converts to minutes and caps the
             // result so it fits the 16-bit value.
-            tmpValue = Convert.ToUInt16(tb_T_INTERVAL.Text);
+            if (!ushort.TryParse(tb_T_INTERVAL.Text, out tmpValue))
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
             if (cob_Unit_T_interval.Text == "min")
             {
                 // In minutes the cap is 65500, so larger entries are sent as 65500 after the
