@@ -86,7 +86,7 @@ namespace MARS_Tool
             Pic_Logo_Load();
             // Starts with everything beyond the first two tabs hidden. This takes the page
             // references that are later inserted again.
-            Form_Visibility(false);
+            tabPage_Visibility(true);
 
             // Tooltipps zuweisen            
             #region Interface
@@ -306,7 +306,7 @@ namespace MARS_Tool
             // The stream is opened only to read the image and is closed once the copy is written.
             FileStream fsTemp = new FileStream(strNormalPath, FileMode.Open);
             Image img = Image.FromStream(fsTemp);
-            strTempPath = SaveImageToTemp(strNormalPath);
+            strTempPath = SaveImageToTemp(Application.StartupPath + @"\..\..");
             img.Dispose();
             img = null;
             fsTemp.Close();
@@ -649,6 +649,8 @@ namespace MARS_Tool
                 #endregion
 
                 #region Temperatur 2
+
+                if (!objMAS.GetMessage_Temperature_Ch2(out strResult)) break;
 
                 if (strResult.Substring(0, 1) == "#")
                 {
