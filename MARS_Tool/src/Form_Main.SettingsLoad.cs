@@ -402,7 +402,7 @@ namespace MARS_Tool
 
             if (_objXMLSettings.GetParameterValue("cb_CAN_Termination") == "true")
             {
-                cb_EnableLin_Ch3.Checked = true;
+                cb_CAN_Termination.Checked = true;
             }
 
             // The "-1" check is needed because byte.Parse throws OverflowException on negative
