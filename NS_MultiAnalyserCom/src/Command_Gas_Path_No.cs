@@ -27,8 +27,8 @@ namespace NS_MultiAnalyserCom
       // Can be redefine in derived object
       public override void PrepareReadWrite()
       {
-         // Byte 6 is always 0x7a here, so the frame goes out as a write even when ReadCmd is true.
-         _OutBuffer[6] = 0x7a;
+         // Byte 6 is 0x7a for a write; for a read it keeps the frame's initial value 0x55.
+         _OutBuffer[6] = ReadCmd ? (byte)0x55 : (byte)0x7a;
       }
      
       public Byte Value
