@@ -58,6 +58,21 @@ namespace MARS_Tool.Tests
             List<string> concentration = Send(new Command_Concentration_Ch1());
             Assert.Single(concentration);
             Assert.True(double.Parse(concentration[0], CultureInfo.CurrentCulture) > 0);
+
+            // The first QueueSend of a new connection sends every queued command, not just one.
+            List<string> names = new List<string>();
+            MultiAnalyserCAN can = new MultiAnalyserCAN();
+            can.Open();
+            foreach (MultiAnalyserCommand cmd in new MultiAnalyserCommand[] { new Command_SerialNumber(), new Command_Concentration_Ch1() })
+            {
+                cmd.DataReceived = (name, data) => { lock (names) names.Add(name); };
+                cmd.CanID_REC_Hex = "300";
+                cmd.CanID_TRA = cmd.CanID_REC - 248;
+                can.QueueCmds.Enqueue(cmd);
+            }
+            can.QueueSend();
+            can.Close();
+            Assert.Equal(2, names.Count);
         }
 
         [Fact]
@@ -88,6 +103,8 @@ namespace MARS_Tool.Tests
             Command_SerialNumber cmd = new Command_SerialNumber();
             Assert.Empty(Send(cmd, "123"));
             Assert.True(cmd.TimeOut);
+            // A command that times out is sent again, three times in all.
+            Assert.Equal(3, cmd.Retry);
         }
     }
 }

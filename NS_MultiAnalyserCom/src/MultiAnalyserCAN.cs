@@ -158,7 +158,7 @@ namespace NS_MultiAnalyserCom
             
                 // A new send only happens when nothing is pending. Otherwise the call just waits
                 // on the command already in flight.
-                if (IsReceiving == false && ActiveCmd.IsActive == false)
+                if (IsReceiving == false && (ActiveCmd.IsActive == false || ActiveCmd.TimeOut == true))
                 {
 
                     ActiveCmd = parWriteCmd;
@@ -301,6 +301,10 @@ namespace NS_MultiAnalyserCom
                             {
                                 // resend
                                 ActiveCmd.IsActive = false;
+                                if (ActiveCmd.Retry < 3 && ActiveCmd.Broadcast == false)
+                                {
+                                    Write(ActiveCmd);
+                                }
                             }
                         }
                     }
@@ -329,9 +333,13 @@ namespace NS_MultiAnalyserCom
             }
             else
             {
-                // Dequeue throws InvalidOperationException if the queue is empty on this first
-                // call.
-                Write(QueueCmds.Dequeue());
+                // On this first call an empty queue sends nothing. Otherwise the first command is
+                // sent and the rest follow through the loop above.
+                if (QueueCmds.Count > 0)
+                {
+                    Write(QueueCmds.Dequeue());
+                    QueueSend();
+                }
             }
         }
         #endregion
@@ -447,7 +455,7 @@ namespace NS_MultiAnalyserCom
 
                 // Frames arriving while nothing is pending, or after a timeout, take the else
                 // branch and only set the event.
-                if (ActiveCmd.IsActive == true)
+                if (ActiveCmd != null && ActiveCmd.IsActive == true)
                 {
                     if (ActiveCmd.TimeOut == false)
                     {
