@@ -64,7 +64,7 @@ namespace NS_MultiAnalyserCom
         /// <returns></returns>
         public override bool Open()
         {
-            // Returns true even if Open threw; check ErrorMessage as well.
+            // Returns false if Open threw; ErrorMessage holds the reason.
             bool isReady = true;
             DateTime dtimeout = System.DateTime.Now.AddSeconds(5);
 
@@ -87,6 +87,7 @@ namespace NS_MultiAnalyserCom
             catch (Exception Ex)
             {
                 _ErrorMessage = Ex.Message;
+                isReady = false;
             }
 
 
@@ -104,6 +105,10 @@ namespace NS_MultiAnalyserCom
                 _SerialPort.Close();
                 // Cleared so a Write loop waiting on a reply can stop.
                 IsReceiving = false;
+                if (ActiveCmd != null)
+                {
+                    ActiveCmd.TimeOut = true;
+                }
 
             }
             return !_SerialPort.IsOpen;
