@@ -76,9 +76,9 @@ namespace MARS_Tool.Tests
         /// <summary>The controller window as Main opens it, with the settings file that ships beside the program.</summary>
         public static Form_Controller StartController()
         {
-            // Form_Child opens the settings file beside the program itself; under the test host
-            // that is the host's folder.
-            File.Copy("MARS_Tool.xml", Path.Combine(Application.StartupPath, Application.ProductName + ".xml"), true);
+            // Form_Child opens the settings file beside the program itself, named after the
+            // program's product; under the test host that is the host's folder.
+            File.Copy("MARS_Tool.xml", Path.Combine(Application.StartupPath, "MARS_Tool.xml"), true);
             XML_Parameter settings = new XML_Parameter("MARS_Tool.xml");
             settings.LoadXML();
             Form_Controller c = new Form_Controller(settings);

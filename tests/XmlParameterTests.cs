@@ -27,9 +27,11 @@ namespace MARS_Tool.Tests
             settings.SetParameterValue("LinRegrCount", "10");
             Assert.True(settings.SaveXML());
 
-            // Another file replaces the shared document, so the values below come from the file.
+            // Another instance's file leaves this instance's document as it is, so the values
+            // below come from the file.
             string other = TempFile();
             new XML_Parameter(other).CreateXML("Company", "MARS_Tool", "1.0");
+            Assert.Equal("1f8", settings.GetParameterValue("CAN_ID_REC"));
 
             XML_Parameter loaded = new XML_Parameter(file);
             Assert.True(loaded.LoadXML());

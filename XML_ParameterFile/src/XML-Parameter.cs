@@ -48,10 +48,10 @@ namespace  XML_ParameterFile
     public class XML_Parameter
     {
         /// <summary>
-        /// Static, so every XML_Parameter instance shares this one document. Loading or creating
-        /// through any instance replaces it for all of them.
+        /// Each XML_Parameter instance holds its own document. Loading or creating replaces it
+        /// for this instance only.
         /// </summary>
-        static private XDocument _objXmlDocument;
+        private XDocument _objXmlDocument;
 
         private string _strXmlDocumentFilename;
         
@@ -99,7 +99,7 @@ namespace  XML_ParameterFile
 
         /// <summary>
         /// Builds a fresh document with header comments and an empty "Parameter" root, and saves it
-        /// to FileNameXML. It becomes the shared document only after the save has succeeded.
+        /// to FileNameXML. It becomes this instance's document only after the save has succeeded.
         /// Exceptions from the save are not caught here.
         /// </summary>
         public bool CreateXML(string strCompany, string strSoftware, string strVersion, string strSerial = "")
@@ -176,7 +176,7 @@ namespace  XML_ParameterFile
 
 
         /// <summary>
-        /// The shared document is replaced only when the load succeeds. If it fails, the previous
+        /// The instance's document is replaced only when the load succeeds. If it fails, the previous
         /// document stays in place.
         /// </summary>
         public bool LoadXML()
