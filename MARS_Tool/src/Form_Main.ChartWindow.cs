@@ -57,6 +57,11 @@ namespace MARS_Tool
                 }
                 else
                 {
+                    int interval;
+                    if (timer_Read.Enabled == false && (!int.TryParse(tb_CSV_Intervall.Text, out interval) || interval <= 0))
+                    {
+                        return;
+                    }
                     //Button Off
                     btn_Cyclicread.Text = "Cyclic read off";
                     // The flag is set before the timers start, so a tick that arrives at once
