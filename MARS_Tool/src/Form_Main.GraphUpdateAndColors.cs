@@ -31,136 +31,136 @@ namespace MARS_Tool
                 // Each reading is parsed only when its checkbox is ticked. A result that fails to
                 // parse is skipped for this tick rather than plotted as zero, which leaves a gap
                 // in that trace only.
-                if (cb_ADCMeas_Ch1.Checked) if (Double.TryParse(cmd_ADCMeas_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_ADCMeas_Ch1.Checked) if (Double.TryParse(cmd_ADCMeas_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     // The series is looked up by the text of the matching textbox. That text must
                     // equal the name of a series in the chart, or the lookup fails.
                     frm_Graph.ChartMain.Series[tb_ADCMeas_Ch1.Text].Points.Add(AddValue);
                 }
-                if (cb_ADCMeas_Ch2.Checked) if (Double.TryParse(cmd_ADCMeas_Ch2.Result.Replace(".", ","), out xd) )
+                if (cb_ADCMeas_Ch2.Checked) if (Double.TryParse(cmd_ADCMeas_Ch2.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_ADCMeas_Ch2.Text].Points.Add(AddValue);
                 }
-                if (cb_ADCMeas_Ch3.Checked) if (Double.TryParse(cmd_ADCMeas_Ch3.Result.Replace(".", ","), out xd) )
+                if (cb_ADCMeas_Ch3.Checked) if (Double.TryParse(cmd_ADCMeas_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_ADCMeas_Ch3.Text].Points.Add(AddValue);
                 }
 
-                if (cb_ADCRef_Ch1.Checked) if (Double.TryParse(cmd_ADCRef_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_ADCRef_Ch1.Checked) if (Double.TryParse(cmd_ADCRef_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_ADCRef_Ch1.Text].Points.Add(AddValue);
                 }
-                if (cb_ADCRef_Ch2.Checked) if (Double.TryParse(cmd_ADCRef_Ch2.Result.Replace(".", ","), out xd) )
+                if (cb_ADCRef_Ch2.Checked) if (Double.TryParse(cmd_ADCRef_Ch2.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_ADCRef_Ch2.Text].Points.Add(AddValue);
                 }
-                if (cb_ADCRef_Ch3.Checked) if (Double.TryParse(cmd_ADCRef_Ch3.Result.Replace(".", ","), out xd) )
+                if (cb_ADCRef_Ch3.Checked) if (Double.TryParse(cmd_ADCRef_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_ADCRef_Ch3.Text].Points.Add(AddValue);
                 }
 
-                if (cb_Concentration_Ch1.Checked) if (Double.TryParse(cmd_Concentration_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_Concentration_Ch1.Checked) if (Double.TryParse(cmd_Concentration_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Concentration_Ch1.Text].Points.Add(AddValue);
                 }
-                if (cb_Concentration_Ch2.Checked) if (Double.TryParse(cmd_Concentration_Ch2.Result.Replace(".", ","), out xd) )
+                if (cb_Concentration_Ch2.Checked) if (Double.TryParse(cmd_Concentration_Ch2.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Concentration_Ch2.Text].Points.Add(AddValue);
                 }
-                if (cb_Concentration_Ch3.Checked) if (Double.TryParse(cmd_Concentration_Ch3.Result.Replace(".", ","), out xd) )
+                if (cb_Concentration_Ch3.Checked) if (Double.TryParse(cmd_Concentration_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Concentration_Ch3.Text].Points.Add(AddValue);
                 }
-                if (cb_Concentration_Ch4.Checked) if (Double.TryParse(cmd_Concentration_Ch4.Result.Replace(".", ","), out xd) )
+                if (cb_Concentration_Ch4.Checked) if (Double.TryParse(cmd_Concentration_Ch4.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Concentration_Ch4.Text].Points.Add(AddValue);
                 }
 
-                if (cb_Modulation_Ch1.Checked) if (Double.TryParse(cmd_Modulation_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_Modulation_Ch1.Checked) if (Double.TryParse(cmd_Modulation_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Modulation_Ch1.Text].Points.Add(AddValue);
                 }
-                if (cb_Modulation_Ch2.Checked) if (Double.TryParse(cmd_Modulation_Ch2.Result.Replace(".", ","), out xd) )
+                if (cb_Modulation_Ch2.Checked) if (Double.TryParse(cmd_Modulation_Ch2.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Modulation_Ch2.Text].Points.Add(AddValue);
                 }
-                if (cb_Modulation_Ch3.Checked) if (Double.TryParse(cmd_Modulation_Ch3.Result.Replace(".", ","), out xd) )
+                if (cb_Modulation_Ch3.Checked) if (Double.TryParse(cmd_Modulation_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Modulation_Ch3.Text].Points.Add(AddValue);
                 }
-                if (cb_Modulation_Ch4.Checked) if (Double.TryParse(cmd_Modulation_Ch4.Result.Replace(".", ","), out xd) )
+                if (cb_Modulation_Ch4.Checked) if (Double.TryParse(cmd_Modulation_Ch4.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Modulation_Ch4.Text].Points.Add(AddValue);
                 }
 
-                if (cb_EC_Sensor.Checked) if (Double.TryParse(cmd_EC_Sensor.Result.Replace(".", ","), out xd) )
+                if (cb_EC_Sensor.Checked) if (Double.TryParse(cmd_EC_Sensor.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_EC_Sensor.Text].Points.Add(AddValue);
                 }
-                if (cb_Digital_O2_Sensor.Checked) if (Double.TryParse(cmd_Digital_O2_Sensor.Result.Replace(".", ","), out xd) )
+                if (cb_Digital_O2_Sensor.Checked) if (Double.TryParse(cmd_Digital_O2_Sensor.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Digital_O2_Sensor.Text].Points.Add(AddValue);
                 }
 
-                if (cb_Pressure_Sensor_Ch1.Checked) if (Double.TryParse(cmd_Pressure_Sensor_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_Pressure_Sensor_Ch1.Checked) if (Double.TryParse(cmd_Pressure_Sensor_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Pressure_Sensor_Ch1.Text].Points.Add(AddValue);
                 }
 
-                if (cb_Temperature_Ch1.Checked) if (Double.TryParse(cmd_Temperature_Ch1.Result.Replace(".", ","), out xd) )
+                if (cb_Temperature_Ch1.Checked) if (Double.TryParse(cmd_Temperature_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Temperature_Ch1.Text].Points.Add(AddValue);
                 }
-                if (cb_Temperature_Ch2.Checked) if (Double.TryParse(cmd_Temperature_Ch2.Result.Replace(".", ","), out xd) )
+                if (cb_Temperature_Ch2.Checked) if (Double.TryParse(cmd_Temperature_Ch2.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Temperature_Ch2.Text].Points.Add(AddValue);
                 }
-                if (cb_Temperature_Ch3.Checked) if (Double.TryParse(cmd_Temperature_Ch3.Result.Replace(".", ","), out xd) )
+                if (cb_Temperature_Ch3.Checked) if (Double.TryParse(cmd_Temperature_Ch3.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Temperature_Ch3.Text].Points.Add(AddValue);
                 }
-                if (cb_Temperature_Ch4.Checked) if (Double.TryParse(cmd_Temperature_Ch4.Result.Replace(".", ","), out xd))
+                if (cb_Temperature_Ch4.Checked) if (Double.TryParse(cmd_Temperature_Ch4.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd))
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Temperature_Ch4.Text].Points.Add(AddValue);
                 }
 
-                if (cb_Humidity_Sensor_abs.Checked) if (Double.TryParse(cmd_Humidity_Sensor_abs.Result.Replace(".", ","), out xd) )
+                if (cb_Humidity_Sensor_abs.Checked) if (Double.TryParse(cmd_Humidity_Sensor_abs.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Humidity_Sensor_abs.Text].Points.Add(AddValue);
                 }
-                if (cb_Humidity_Sensor.Checked) if (Double.TryParse(cmd_Humidity_Sensor.Result.Replace(".", ","), out xd) )
+                if (cb_Humidity_Sensor.Checked) if (Double.TryParse(cmd_Humidity_Sensor.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Humidity_Sensor.Text].Points.Add(AddValue);
                 }
-                if (cb_Humidity_Sensor_conc.Checked) if (Double.TryParse(cmd_Humidity_Sensor_conc.Result.Replace(".", ","), out xd) )
+                if (cb_Humidity_Sensor_conc.Checked) if (Double.TryParse(cmd_Humidity_Sensor_conc.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     frm_Graph.ChartMain.Series[tb_Humidity_Sensor_conc.Text].Points.Add(AddValue);
                 }
-                if (cb_Humidity_Temp.Checked) if (Double.TryParse(cmd_Humidity_Temp.Result.Replace(".", ","), out xd) )
+                if (cb_Humidity_Temp.Checked) if (Double.TryParse(cmd_Humidity_Temp.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out xd) )
                 {
                     AddValue = new System.Windows.Forms.DataVisualization.Charting.DataPoint(_lngXPosition, xd);
                     // This series name comes from tb_Humidity_Temperature, while the checkbox and
@@ -192,7 +192,7 @@ namespace MARS_Tool
             if (frm_Fair != null)
             {
                 Double x;
-                // Unlike GraphUpdate, this path turns commas into points and parses with the
+                // As in GraphUpdate, this path turns commas into points and parses with the
                 // invariant culture. A reading such as "12,5" or "12.5" therefore becomes 12.5
                 // whatever the machine's regional settings.
                 if(cb_ADCMeas_Ch1.Checked) if (Double.TryParse(cmd_ADCMeas_Ch1.Result.Replace(",", "."), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x) )
