@@ -115,6 +115,12 @@ namespace MARS_Tool.Tests
                 }
                 Assert.Equal(new[] { "ppm", "Vol.%", "µg" }, new[] { 3, 1, 2 }.Select(ch => Ui.Get<ComboBox>(f, "cob_MeasurementUnit_Ch" + ch).Text));
                 Assert.Empty(ui.Messages);
+
+                // Typed text that is no list item selects nothing and is refused.
+                Ui.Get<ComboBox>(f, "cob_MeasurementUnit_Ch1").SelectedIndex = -1;
+                Ui.Get<ComboBox>(f, "cob_MeasurementUnit_Ch1").Text = "ppb";
+                Click(f, "btn_Write_MeasurementUnit_Ch1");
+                Assert.Equal(new[] { Invalid }, ui.Messages);
             }
         }
 

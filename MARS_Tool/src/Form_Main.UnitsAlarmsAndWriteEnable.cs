@@ -10,8 +10,9 @@ namespace MARS_Tool
     {
         private void btn_Write_MeasurementUnit_Ch1_Click(object sender, EventArgs e)
         {
-            // The unit is sent as its position in the dropdown list, as in Form_Child.
-            if (cob_MeasurementUnit_Ch1.Text == "")
+            // The unit is sent as its position in the dropdown list, as in Form_Child. Without a
+            // selection (after a read, or with typed text) nothing is written.
+            if (cob_MeasurementUnit_Ch1.Text == "" || cob_MeasurementUnit_Ch1.SelectedIndex < 0)
             {
                 MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -37,7 +38,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch2_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch2.Text == "")
+            if (cob_MeasurementUnit_Ch2.Text == "" || cob_MeasurementUnit_Ch2.SelectedIndex < 0)
             {
                 MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -63,7 +64,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch3_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch3.Text == "")
+            if (cob_MeasurementUnit_Ch3.Text == "" || cob_MeasurementUnit_Ch3.SelectedIndex < 0)
             {
                 MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
             }
@@ -89,7 +90,7 @@ namespace MARS_Tool
 
         private void btn_Write_MeasurementUnit_Ch4_Click(object sender, EventArgs e)
         {
-            if (cob_MeasurementUnit_Ch4.Text == "")
+            if (cob_MeasurementUnit_Ch4.Text == "" || cob_MeasurementUnit_Ch4.SelectedIndex < 0)
             {
                 MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
             }
