@@ -312,6 +312,7 @@ namespace MARS_Tool
                 //Group 2 Channel 1
                 btn_Write_Measurement_Range_Ch1.Enabled = false;
                 btn_Write_MeasurementUnit_Ch1.Enabled = false;
+                btn_Endpunkt_Kalibirierung_Ch1.Enabled = false;
                 btn_Write_TempKompEndpunkt_Ch1.Enabled = false;
                 btn_Write_TempKompNullpunkt_Ch1.Enabled = false;
                 btn_Write_Corr_Factor_Ch1.Enabled = false;
@@ -319,12 +320,14 @@ namespace MARS_Tool
                 //Group 3 Channel 2
                 btn_Write_Measurement_Range_Ch2.Enabled = false;
                 btn_Write_MeasurementUnit_Ch2.Enabled = false;
+                btn_Endpunkt_Kalibirierung_Ch2.Enabled = false;
                 btn_Write_TempKompEndpunkt_Ch2.Enabled = false;
                 btn_Write_TempKompNullpunkt_Ch2.Enabled = false;
 
                 //Group 4 Channel 3
                 btn_Write_Measurement_Range_Ch3.Enabled = false;
                 btn_Write_MeasurementUnit_Ch3.Enabled = false;
+                btn_Endpunkt_Kalibirierung_Ch3.Enabled = false;
                 btn_Write_TempKompEndpunkt_Ch3.Enabled = false;
                 btn_Write_TempKompNullpunkt_Ch3.Enabled = false;
                 btn_Write_EnableLin_Ch3.Enabled = false;
@@ -332,6 +335,7 @@ namespace MARS_Tool
                 //Group 5 Channel 4
                 btn_Write_Measurement_Range_Ch4.Enabled = false;
                 btn_Write_MeasurementUnit_Ch4.Enabled = false;
+                btn_Endpunkt_Kalibirierung_Ch4.Enabled = false;
                 btn_Write_TempKompEndpunkt_Ch4.Enabled = false;
                 btn_Write_TempKompNullpunkt_Ch4.Enabled = false;
                 btn_Write_EnableLin_Ch4.Enabled = false;
@@ -367,6 +371,11 @@ namespace MARS_Tool
 
                 //Group 10 PIC Einstellungen
                 btn_Write_CAN_Proto_Type.Enabled = false;
+                btn_Write_ZaldeTix_CAN_Proto_Type.Enabled = false;
+                btn_write_gas_path_no.Enabled = false;
+                btn_Write_HumidityKomp_Ch1.Enabled = false;
+                btn_Write_HumidityKomp_Ch2.Enabled = false;
+                btn_Write_HumidityKomp_Ch3.Enabled = false;
 
                 //Group 11 Kompensation LaminarFlow
                 btn_Write_Offset_Temp_Ch1.Enabled = false;
