@@ -1666,14 +1666,14 @@ namespace MARS_Tool
                         }
                         break;
                     case "IR_Detector_Type":
-                        if (!byte.TryParse(par.Value, out bValue))
+                        if (!byte.TryParse(par.Value, out bValue) || bValue >= cob_IR_Detector_Type.Items.Count)
                             ReportInvalidParameterShort(par);
                         else
                         {
                             // The parsed byte is used directly as the list index, and the value
                             // sent is read back from SelectedIndex, so it equals that byte. An
-                            // index beyond the list's items throws ArgumentOutOfRangeException
-                            // from the setter.
+                            // index beyond the list's items is reported above, since the setter
+                            // would throw ArgumentOutOfRangeException.
                             cob_IR_Detector_Type.SelectedIndex = bValue;
                             cmd_IR_Detector_Type.Writecmd = true;
                             cmd_IR_Detector_Type.Value = Convert.ToByte(cob_IR_Detector_Type.SelectedIndex);
@@ -2038,13 +2038,13 @@ namespace MARS_Tool
                         }
                         break;
                     case "CAN_Protocol_Type":
-                        if (!byte.TryParse(par.Value, out bValue))
+                        if (!byte.TryParse(par.Value, out bValue) || bValue >= cob_CAN_Protocol_Type.Items.Count)
                             ShowParameterFileMessage("No valid value entered! - CAN_Protocol_Type");
                         else
                         {
                             // The file value is a list position here, not text. The combo box is
                             // moved there first, and the value sent is read back from it. An index
-                            // beyond the available items throws.
+                            // beyond the available items is reported above.
                             cob_CAN_Protocol_Type.SelectedIndex = bValue;
                             cmd_CAN_Protocol_Type.Writecmd = true;
                             cmd_CAN_Protocol_Type.Value = Convert.ToByte(cob_CAN_Protocol_Type.SelectedIndex);
@@ -2058,7 +2058,7 @@ namespace MARS_Tool
                         // present, the device receives two writes in file order.
                         if (_WriteLevel == 4)
                         {
-                            if (!byte.TryParse(par.Value, out bValue))
+                            if (!byte.TryParse(par.Value, out bValue) || bValue >= cob_ZaldeTix_CAN_Protocol_Type.Items.Count)
                                 ShowParameterFileMessage("No valid value entered! - CAN_Protocol_Type");
                             else
                             {
