@@ -76,8 +76,11 @@ namespace MARS_Tool
                     {
                         if (!objMAS.ActiveCmd.IsActive)
                         {
-                            objMAS.Write(qCmd.Dequeue());
-                            lbl_ParameterFile_Hint.Text = "Writing: " + objMAS.ActiveCmd.CMD_Name;
+                            if (qCmd.Count > 0)
+                            {
+                                objMAS.Write(qCmd.Dequeue());
+                                lbl_ParameterFile_Hint.Text = "Writing: " + objMAS.ActiveCmd.CMD_Name;
+                            }
                         }
                         else
                         {
