@@ -297,6 +297,12 @@ namespace MARS_Tool
         /// </summary>
         private void btn_CSV_Timer_Start_Click(object sender, EventArgs e)
         {
+            int interval;
+            if (!int.TryParse(this.tb_CSV_Intervall.Text, out interval) || interval <= 0)
+            {
+                MessageBox.Show("No valid value entered!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
             try
             {
                 // Closes a writer left open from an earlier run before a new stream is opened on
@@ -342,9 +348,9 @@ namespace MARS_Tool
                 this.btn_CSV_Timer_Start.Enabled = false;
                 this.btn_CSV_Timer_Stop.Enabled = true;
                 this.timer_Read.Enabled = true;
-                // The interval is in milliseconds. A non-numeric entry makes int.Parse throw, and
-                // the Windows Forms timer rejects values below 1. Both end in the catch below.
-                this.timer_Read.Interval = int.Parse(this.tb_CSV_Intervall.Text);
+                // The interval is in milliseconds; it was checked as a positive number before the
+                // file was opened.
+                this.timer_Read.Interval = interval;
                 this.timer_Read.Start();
                 this._CyclicRead = true;
                 this.btn_Cyclicread.Text = "Cyclic read off";
@@ -499,8 +505,8 @@ namespace MARS_Tool
             }
             catch (Exception exception)
             {
-                // Any failure while opening the file, parsing the interval or writing the header
-                // ends here with a message, and the exception is not rethrown.
+                // Any failure while opening the file or writing the header ends here with a
+                // message, and the exception is not rethrown.
                 MessageBox.Show("Fehler beim erstellen / öffnen der CSV-Datei" + Environment.NewLine + "Meldung: " + exception.Message, Application.ProductName + "_" + Application.ProductVersion, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
