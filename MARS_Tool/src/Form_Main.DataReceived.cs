@@ -1520,8 +1520,10 @@ namespace MARS_Tool
         case "ZaldeTix_CAN_Protocol_Type":
           if (cob_ZaldeTix_CAN_Protocol_Type.InvokeRequired)
             cob_ZaldeTix_CAN_Protocol_Type.BeginInvoke(new DataReceivedDelegate(objMAS_DataReceived), CMD_Name, data);
-          else
+          else if (cob_ZaldeTix_CAN_Protocol_Type.Items.Count > byte.Parse(data))
             cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = byte.Parse(data);
+          else
+            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = -1;
           break;
 
         case "Gas_Path_No":
