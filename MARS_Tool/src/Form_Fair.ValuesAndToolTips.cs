@@ -279,11 +279,11 @@ namespace MARS_Tool
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size + 2, objThisControl.Font.Style);
             }
-            while (objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
-            while (objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
@@ -355,11 +355,11 @@ namespace MARS_Tool
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size + 2, objThisControl.Font.Style);
             }
-            while (objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
-            while (objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
@@ -431,11 +431,11 @@ namespace MARS_Tool
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size + 2, objThisControl.Font.Style);
             }
-            while (objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Width < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Width)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
-            while (objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
+            while (objThisControl.Font.Size > 0.5f && objThisControl.Height < System.Windows.Forms.TextRenderer.MeasureText(objThisControl.Text, new Font(objThisControl.Font.FontFamily, objThisControl.Font.Size, objThisControl.Font.Style)).Height)
             {
                 objThisControl.Font = new System.Drawing.Font(objThisControl.Font.FontFamily, objThisControl.Font.Size - 0.5f, objThisControl.Font.Style);
             }
