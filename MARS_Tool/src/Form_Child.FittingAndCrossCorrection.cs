@@ -480,9 +480,14 @@ namespace MARS_Tool
         /// </summary>
         private void btn_Write_DET_type_Click(object sender, EventArgs e)
         {
+            // An entry must be selected. With no selection, SelectedIndex is -1 and nothing is
+            // sent.
+            if (cob_IR_Detector_Type.SelectedIndex < 0)
+            {
+                MessageBox.Show("Keinen gültigen Wert eingegeben!", Application.ProductName + "_" + Application.ProductVersion);
+                return;
+            }
             cmd_IR_Detector_Type.Writecmd = true;
-            // An entry must be selected. With no selection, SelectedIndex is -1 and Convert.ToByte
-            // throws an OverflowException.
             cmd_IR_Detector_Type.Value = Convert.ToByte(cob_IR_Detector_Type.SelectedIndex);
             Enqueue(cmd_IR_Detector_Type);
             QueueSend();
