@@ -89,46 +89,46 @@ namespace MARS_Tool
         {
 
             // Digit positions 0-3 carry measurement types 1-4 and positions 4-7 gas types 1-4.
-            // Each handler replaces only its own position, which requires strHexDigits to be
-            // exactly eight characters. A selected index of 10 or more would write two characters
-            // and shift every later digit, and an index of -1 writes "-1".
-            strHexDigits = cob_MeasurementType1.SelectedIndex.ToString() + strHexDigits.Substring(1, 7);
+            // Each handler replaces only its own position with one hex digit, which requires
+            // strHexDigits to be exactly eight characters. An index of 10 to 15 is written as a
+            // to f.
+            strHexDigits = cob_MeasurementType1.SelectedIndex.ToString("x1") + strHexDigits.Substring(1, 7);
             // Setting the label raises lbl_HexCode_TextChanged, which refreshes the decimal code.
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_MeasurementType2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 1) + cob_MeasurementType2.SelectedIndex.ToString() + strHexDigits.Substring(2, 6);
+            strHexDigits = strHexDigits.Substring(0, 1) + cob_MeasurementType2.SelectedIndex.ToString("x1") + strHexDigits.Substring(2, 6);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_MeasurementType3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 2) + cob_MeasurementType3.SelectedIndex.ToString() + strHexDigits.Substring(3, 5);
+            strHexDigits = strHexDigits.Substring(0, 2) + cob_MeasurementType3.SelectedIndex.ToString("x1") + strHexDigits.Substring(3, 5);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_MeasurementType4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 3) + cob_MeasurementType4.SelectedIndex.ToString() + strHexDigits.Substring(4, 4);
+            strHexDigits = strHexDigits.Substring(0, 3) + cob_MeasurementType4.SelectedIndex.ToString("x1") + strHexDigits.Substring(4, 4);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_GasType1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 4) + cob_GasType1.SelectedIndex.ToString() + strHexDigits.Substring(5, 3);
+            strHexDigits = strHexDigits.Substring(0, 4) + cob_GasType1.SelectedIndex.ToString("x1") + strHexDigits.Substring(5, 3);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_GasType2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 5) + cob_GasType2.SelectedIndex.ToString() + strHexDigits.Substring(6, 2);
+            strHexDigits = strHexDigits.Substring(0, 5) + cob_GasType2.SelectedIndex.ToString("x1") + strHexDigits.Substring(6, 2);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_GasType3_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 6) + cob_GasType3.SelectedIndex.ToString() + strHexDigits.Substring(7, 1);
+            strHexDigits = strHexDigits.Substring(0, 6) + cob_GasType3.SelectedIndex.ToString("x1") + strHexDigits.Substring(7, 1);
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         private void cob_GasType4_SelectedIndexChanged(object sender, EventArgs e)
         {
-            strHexDigits = strHexDigits.Substring(0, 7) + cob_GasType4.SelectedIndex.ToString();
+            strHexDigits = strHexDigits.Substring(0, 7) + cob_GasType4.SelectedIndex.ToString("x1");
             lbl_HexCode.Text = "0x" + strHexDigits;
         }
         /// <summary>
@@ -161,55 +161,54 @@ namespace MARS_Tool
 
                 try
                 {
-                    // Each hex digit is read with int.Parse, which accepts only 0-9, so a digit
-                    // A-F throws and the catch resets the whole code to zero. A digit beyond the
+                    // Each hex digit is read as hex, so A-F give 10-15. A digit beyond the
                     // combo's item count selects index 0 instead.
-                    if (int.Parse(hexVal.Substring(0, 1)) <= (cob_MeasurementType1.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(0, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_MeasurementType1.Items.Count - 1))
                     {
-                        cob_MeasurementType1.SelectedIndex = (int.Parse(hexVal.Substring(0, 1)));
+                        cob_MeasurementType1.SelectedIndex = (int.Parse(hexVal.Substring(0, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_MeasurementType1.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(1, 1)) <= (cob_MeasurementType2.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(1, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_MeasurementType2.Items.Count - 1))
                     {
-                        cob_MeasurementType2.SelectedIndex = (int.Parse(hexVal.Substring(1, 1)));
+                        cob_MeasurementType2.SelectedIndex = (int.Parse(hexVal.Substring(1, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_MeasurementType2.SelectedIndex = 0; }
 
-                    if (int.Parse(hexVal.Substring(2, 1)) <= (cob_MeasurementType3.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(2, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_MeasurementType3.Items.Count - 1))
                     {
-                        cob_MeasurementType3.SelectedIndex = (int.Parse(hexVal.Substring(2, 1)));
+                        cob_MeasurementType3.SelectedIndex = (int.Parse(hexVal.Substring(2, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_MeasurementType3.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(3, 1)) <= (cob_MeasurementType4.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(3, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_MeasurementType4.Items.Count - 1))
                     {
-                        cob_MeasurementType4.SelectedIndex = (int.Parse(hexVal.Substring(3, 1)));
+                        cob_MeasurementType4.SelectedIndex = (int.Parse(hexVal.Substring(3, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_MeasurementType4.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(4, 1)) <= (cob_GasType1.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(4, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_GasType1.Items.Count - 1))
                     {
-                        cob_GasType1.SelectedIndex = (int.Parse(hexVal.Substring(4, 1)));
+                        cob_GasType1.SelectedIndex = (int.Parse(hexVal.Substring(4, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_GasType1.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(5, 1)) <= (cob_GasType2.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(5, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_GasType2.Items.Count - 1))
                     {
-                        cob_GasType2.SelectedIndex = (int.Parse(hexVal.Substring(5, 1)));
+                        cob_GasType2.SelectedIndex = (int.Parse(hexVal.Substring(5, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_GasType2.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(6, 1)) <= (cob_GasType3.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(6, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_GasType3.Items.Count - 1))
                     {
-                        cob_GasType3.SelectedIndex = (int.Parse(hexVal.Substring(6, 1)));
+                        cob_GasType3.SelectedIndex = (int.Parse(hexVal.Substring(6, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_GasType3.SelectedIndex = 0; }
-                    if (int.Parse(hexVal.Substring(7, 1)) <= (cob_GasType4.Items.Count - 1))
+                    if (int.Parse(hexVal.Substring(7, 1), System.Globalization.NumberStyles.HexNumber) <= (cob_GasType4.Items.Count - 1))
                     {
-                        cob_GasType4.SelectedIndex = (int.Parse(hexVal.Substring(7, 1)));
+                        cob_GasType4.SelectedIndex = (int.Parse(hexVal.Substring(7, 1), System.Globalization.NumberStyles.HexNumber));
                     }
                     else
                     { cob_GasType4.SelectedIndex = 0; }
