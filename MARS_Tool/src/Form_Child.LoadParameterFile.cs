@@ -1453,7 +1453,7 @@ namespace MARS_Tool
                             }
                             else
                             {
-                                cob_IR_Detector_Type.SelectedIndex = (int)var_B;
+                                cob_IR_Detector_Type.SelectedIndex = var_B;
                                 cmd_IR_Detector_Type.Writecmd = true;
                                 // The value sent is read back from SelectedIndex, so it is the
                                 // position just set. For example, "1" selects the second entry and
@@ -1917,14 +1917,14 @@ namespace MARS_Tool
                                }
                                else
                                {
-                                   cob_CAN_Protocol_Type.SelectedIndex = (int)var_B;
+                                   cob_CAN_Protocol_Type.SelectedIndex = var_B;
                                    cmd_CAN_Protocol_Type.Writecmd = true;
                                    cmd_CAN_Protocol_Type.Value = Convert.ToByte(cob_CAN_Protocol_Type.SelectedIndex);
                                    Enqueue(cmd_CAN_Protocol_Type);
 
                                    // Keeps the ZaldeTix combo box on the same entry as the one set just
                                    // above.
-                                   cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = (int)var_B;
+                                   cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = var_B;
                                    cmd_CAN_Protocol_Type.Writecmd = true;
                                    cmd_CAN_Protocol_Type.Value = Convert.ToByte(cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex);
                                    Enqueue(cmd_CAN_Protocol_Type);
@@ -1943,7 +1943,7 @@ namespace MARS_Tool
                            }
                            else
                            {
-                               cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = (int)var_B;
+                               cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = var_B;
                                cmd_CAN_Protocol_Type.Writecmd = true;
                                cmd_CAN_Protocol_Type.Value = Convert.ToByte(cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex);
                                Enqueue(cmd_CAN_Protocol_Type);

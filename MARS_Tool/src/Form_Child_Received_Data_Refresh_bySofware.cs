@@ -1001,7 +1001,7 @@ namespace MARS_Tool
                         // byte.Parse accepts only whole numbers from 0 to 255 and throws
                         // otherwise. The index must also exist in the list, or SelectedIndex
                         // throws.
-                        cob_IR_Detector_Type.SelectedIndex = (byte)byte.Parse(data);
+                        cob_IR_Detector_Type.SelectedIndex = byte.Parse(data);
                         // Update forces an immediate repaint of the combo box instead of waiting
                         // for the next paint message.
                         cob_IR_Detector_Type.Update();
@@ -1414,7 +1414,7 @@ namespace MARS_Tool
 						// throwing.
 						if (cob_CAN_Protocol_Type.Items.Count > byte.Parse(data))
 						{
-							 cob_CAN_Protocol_Type.SelectedIndex = (byte)byte.Parse(data);
+							 cob_CAN_Protocol_Type.SelectedIndex = byte.Parse(data);
                         }
 						else
 						{
@@ -1431,7 +1431,7 @@ namespace MARS_Tool
                     else
                     {
                         if (cob_ZaldeTix_CAN_Protocol_Type.Items.Count > byte.Parse(data))
-                            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = (byte)byte.Parse(data);
+                            cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = byte.Parse(data);
                         else
                             cob_ZaldeTix_CAN_Protocol_Type.SelectedIndex = -1;
                     }
