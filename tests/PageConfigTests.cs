@@ -143,6 +143,15 @@ namespace MARS_Tool.Tests
                 Assert.Equal("Write enable", Text(p, "btn_WriteEnable"));
                 Assert.False(writeRec.Enabled);
                 Assert.Equal(3, ui.Messages.Count);
+
+                // A default word set in the settings replaces the built-in one.
+                Ui.Get<XML_ParameterFile.XML_Parameter>(p, "_objXMLSettings").SetParameterValue("Password_Default", (string)Ui.Call(p, "Encode", "Other"));
+                ui.Passwords.Enqueue("Super");
+                Press(p, "btn_WriteEnable");
+                Assert.Equal(0, Ui.Get<int>(p, "_WriteLevel"));
+                ui.Passwords.Enqueue("Other");
+                Press(p, "btn_WriteEnable");
+                Assert.Equal(1, Ui.Get<int>(p, "_WriteLevel"));
             }
         }
 

@@ -134,10 +134,10 @@ namespace MARS_Tool
             {
                 //Passwortabfrage
                 string x = "Super"; // Inittest
-                // The default password is written encoded and read straight back, so level 1 goes
-                // through the same Decode path as the other levels that are read from the
-                // settings.
-                _objXMLSettings.SetParameterValue("Password_Default", Encode(x));
+                // The built-in default is written encoded only when the settings hold none, and
+                // read straight back, so level 1 goes through the same Decode path as the other
+                // levels that are read from the settings.
+                if (_objXMLSettings.GetParameterValue("Password_Default") == "") _objXMLSettings.SetParameterValue("Password_Default", Encode(x));
                 string y = _objXMLSettings.GetParameterValue("Password_Default");
 
                 Password aa = new Password();

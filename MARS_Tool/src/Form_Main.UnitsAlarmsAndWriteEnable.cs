@@ -395,7 +395,7 @@ namespace MARS_Tool
             {
                 //Passwortabfrage
                 string x = "Super"; // Inittest
-                _objXMLSettings.SetParameterValue("Password_Default", Encode(x));
+                if (_objXMLSettings.GetParameterValue("Password_Default") == "") _objXMLSettings.SetParameterValue("Password_Default", Encode(x));
                 string y = _objXMLSettings.GetParameterValue("Password_Default");
 
                 Password aa = new Password();
