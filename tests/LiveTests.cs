@@ -87,6 +87,13 @@ namespace MARS_Tool.Tests
                 Ui.Pump(200);
                 Assert.Single(Watch(conc, 1500));
                 Assert.Empty(ui.Messages.Skip(2));
+
+                // Stopping with the interval box emptied stops the CSV copy timer as well.
+                Ui.Click(cyclic);
+                Ui.Get<TextBox>(page, "tb_CSV_Intervall").Text = "";
+                Ui.Click(cyclic);
+                Assert.Equal("Cyclic read on", cyclic.Text);
+                Assert.False(Ui.Get<Timer>(page, "timer_CSV_Copy").Enabled);
             }
         }
 

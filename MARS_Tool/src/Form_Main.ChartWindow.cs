@@ -45,11 +45,10 @@ namespace MARS_Tool
                     //Active deactive Timer
                     timer_Read.Enabled = false;
                     // The read period is always taken from the CSV interval box, so reads and CSV
-                    // rows run at the same pace. Non-numeric text makes int.Parse throw
-                    // FormatException, and a zero or negative value is rejected by the timer.
-                    // Either way, the handler stops partway, after the text and the flag have
-                    // already changed.
-                    timer_Read.Interval = int.Parse(tb_CSV_Intervall.Text);
+                    // rows run at the same pace. Text that is not a positive number leaves the
+                    // last interval, and both timers are stopped all the same.
+                    int stopInterval;
+                    if (int.TryParse(tb_CSV_Intervall.Text, out stopInterval) && stopInterval > 0) timer_Read.Interval = stopInterval;
                     timer_Read.Stop();
                     //Need to Deactive timer for csv output
                     timer_CSV_Copy.Enabled = false;
