@@ -208,6 +208,10 @@ namespace MARS_Tool.Tests
 
                 Ui.Get<TextBox>(child, "tb_FitMinimum_Ch1").Text = "1000";
                 Ui.Get<TextBox>(child, "tb_FitMaximum_Ch1").Text = "3000";
+                // A points count of 0 gives one step from the minimum to the maximum.
+                Ui.Get<TextBox>(child, "tb_FitPointsCount_Ch1").Text = "0";
+                Ui.Click(Ui.Get<Button>(child, "btn_ClearPoints_Ch1"));
+                Assert.Equal(new[] { 0d, 1000, 3000 }, Ui.Get<DataTable>(child, "_valueTable_Ch1").Rows.Cast<DataRow>().Select(r => (double)r["Konzentration"]));
                 Ui.Get<TextBox>(child, "tb_FitPointsCount_Ch1").Text = "3";
                 Ui.Click(Ui.Get<Button>(child, "btn_ClearPoints_Ch1"));
                 DataGridView grid = Ui.Get<DataGridView>(child, "DGVPoints_Ch1");
@@ -223,10 +227,16 @@ namespace MARS_Tool.Tests
                 Assert.True(start.Enabled);
 
                 Type(grid, 1, 0, "1000");
+                // "Stop at" ticked with no slope entered: windows are solved and measuring goes on.
+                Ui.Get<CheckBox>(child, "cb_StopAtMZero").Checked = true;
+                Ui.Get<TextBox>(child, "tb_StopAtM").Text = "";
+                Ui.Get<Timer>(child, "timer_fitting").Interval = 100;
                 ui.Answers.Enqueue(DialogResult.No);
                 Ui.Click(start);
                 Assert.False(start.Enabled);
                 TextBox measured = Ui.Get<TextBox>(child, "tb_Messwert");
+                Assert.True(Ui.WaitFor(() => Ui.Get<Label>(child, "lbl_Stabilitaet").Text.StartsWith("m="), 10000));
+                Assert.False(start.Enabled);
                 Assert.True(Ui.WaitFor(() => measured.Text != "", 10000));
                 Ui.Click(Ui.Get<Button>(child, "btn_Stop_Measure_Ch1"));
                 Ui.Click(Ui.Get<Button>(child, "btn_AddToList"));

@@ -321,11 +321,11 @@ namespace MARS_Tool
 									if (cb_StopAtMZero.Checked)
 									{
 										//  if the slop is smaller than the stop-parameter the fit-function stops and we can save data
-										double dblStopAtMParameter = double.Parse(tb_StopAtM.Text);
+										double dblStopAtMParameter;
 										// The slope threshold from tb_StopAtM is parsed on every
-										// completed window. Text that is not a number throws
-										// inside the tick, and the lock is still released.
-										if (Math.Abs(solvr_Lin.mSlope) < dblStopAtMParameter)
+										// completed window. Text that is not a number never
+										// stops the measurement.
+										if (double.TryParse(tb_StopAtM.Text, out dblStopAtMParameter) && Math.Abs(solvr_Lin.mSlope) < dblStopAtMParameter)
 										{
 											timer_fitting.Enabled = false;
 											timer_fitting.Stop();
@@ -619,10 +619,9 @@ namespace MARS_Tool
 				intPointsCount = int.Parse(tb_FitPointsCount_Ch1.Text);
 			}
 			// The step is intFitMaximum / intPointsCount, not (max - min) / count, so the number
-			// of rows depends on both limits. A points count of 0 throws DivideByZeroException. A
-			// step of 0 (count > max) or a negative step keeps t from ever passing the bound, so
-			// the loop never ends.
-			int intSchritt = intFitMaximum / intPointsCount;
+			// of rows depends on both limits. A points count below 1 counts as 1, and the step is
+			// at least 1, so t always passes the bound and the loop ends.
+			int intSchritt = Math.Max(1, intFitMaximum / Math.Max(1, intPointsCount));
 
 			//-------------- Tabelle anlegen -----------------
 			_valueTable_Ch1 = new DataTable("Values");
@@ -701,7 +700,7 @@ namespace MARS_Tool
 			{
 				intPointsCount = int.Parse(tb_FitPointsCount_Ch2.Text);
 			}
-			int intSchritt = intFitMaximum / intPointsCount;
+			int intSchritt = Math.Max(1, intFitMaximum / Math.Max(1, intPointsCount));
 
 			//-------------- Tabelle anlegen -----------------
 			_valueTable_Ch2 = new DataTable("Values");
@@ -773,7 +772,7 @@ namespace MARS_Tool
 			{
 				intPointsCount = int.Parse(tb_FitPointsCount_Ch3.Text);
 			}
-			int intSchritt = intFitMaximum / intPointsCount;
+			int intSchritt = Math.Max(1, intFitMaximum / Math.Max(1, intPointsCount));
 
 			//-------------- Tabelle anlegen -----------------
 			_valueTable_Ch3 = new DataTable("Values");
@@ -845,7 +844,7 @@ namespace MARS_Tool
 			{
 				intPointsCount = int.Parse(tb_FitPointsCount_Ch4.Text);
 			}
-			int intSchritt = intFitMaximum / intPointsCount;
+			int intSchritt = Math.Max(1, intFitMaximum / Math.Max(1, intPointsCount));
 
 			//-------------- Tabelle anlegen -----------------
 			_valueTable_Ch4 = new DataTable("Values");
