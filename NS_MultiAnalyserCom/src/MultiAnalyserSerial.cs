@@ -194,7 +194,10 @@ namespace NS_MultiAnalyserCom
 
 
                 // A new frame is sent only when nothing is pending, so a call during a wait never
-                // overwrites the active command.
+                // overwrites the active command. The receive handler's lock is held while the new
+                // command is set up and sent, and what is left unread of an earlier reply is
+                // discarded, so a late reply is not taken for the new command's.
+                lock (LockObject)
                 if ((!IsReceiving) && (!ActiveCmd.IsActive))
                 {
                     ActiveCmd = parWriteCmd;
@@ -213,6 +216,7 @@ namespace NS_MultiAnalyserCom
                         // Sector byte is written into the command's own buffer, so it stays in the
                         // frame after sending.
                         ActiveCmd.OutBuffer[7] = Sektorbyte;
+                        _SerialPort.DiscardInBuffer();
                         _SerialPort.Write(ActiveCmd.OutBuffer, 0, ActiveCmd.OutBuffer.Length);
                     }
                     catch (Exception ex)
@@ -283,7 +287,7 @@ namespace NS_MultiAnalyserCom
 		#region Instrument SerialPort CMD Handling
 
 		/// <summary>
-		/// Runs on a port thread; the lock only serialises this handler, not Write or QueueSend.
+		/// Runs on a port thread; the lock serialises this handler and Write's sending of a new command.
 		/// </summary>
 		private void _SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
 		{
